@@ -54,7 +54,16 @@ namespace AooFu.Tools
         /// </summary>
         public static string UploadImg(System.Web.UI.HtmlControls.HtmlInputFile file, string savePath, string prefix, int maxKb)
         {
-            var posted = file.PostedFile;
+            return UploadImg(file.PostedFile, savePath, prefix, maxKb);
+        }
+
+        public static string UploadImg(System.Web.UI.WebControls.FileUpload file, string savePath, string prefix, int maxKb)
+        {
+            return UploadImg(file.PostedFile, savePath, prefix, maxKb);
+        }
+
+        public static string UploadImg(System.Web.HttpPostedFile posted, string savePath, string prefix, int maxKb)
+        {
             string ext = Path.GetExtension(posted.FileName).ToLower();
             if (ext != ".gif" && ext != ".jpg" && ext != ".jpeg")
                 return "-1";
