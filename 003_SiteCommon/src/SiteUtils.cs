@@ -448,7 +448,7 @@ namespace SiteCommon
         public static bool IsTel(string source)
         {
             // Matches numbers starting with 13, 14, 15 or 18 followed by nine more digits.
-            if (Regex.IsMatch(source, @"^13[0-9]{9}$|14[0-9]{9}|15[0-9]{9}$|18[0-9]{9}$", RegexOptions.IgnoreCase))
+            if (Regex.IsMatch(source, @"^13[0-9]{9}$|^14[0-9]{9}$|^15[0-9]{9}$|^18[0-9]{9}$", RegexOptions.IgnoreCase))
             {
                 return true;
             }

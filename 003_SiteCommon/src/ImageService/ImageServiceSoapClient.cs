@@ -7,10 +7,10 @@ namespace SiteCommon.ImageService
     /// Contract of the image web service (SOAP 1.1, document/literal, namespace http://tempuri.org/).
     /// </summary>
     [ServiceContract(Namespace = "http://tempuri.org/", ConfigurationName = "ImageService.ImageServiceSoap")]
-    [XmlSerializerFormat]
     public interface ImageServiceSoap
     {
         /// <summary>Names of the files in a folder of the service's machine.</summary>
+        [XmlSerializerFormat]
         [OperationContract(Action = "http://tempuri.org/GetFiles", ReplyAction = "*")]
         List<string> GetFiles(string path);
 
@@ -18,10 +18,12 @@ namespace SiteCommon.ImageService
         /// Stores an image for the user. Replies "host|name,..." when stored, "0" when not,
         /// "-1" for a format other than gif/jpg/jpeg/tif, "-2" when larger than max.
         /// </summary>
+        [XmlSerializerFormat]
         [OperationContract(Action = "http://tempuri.org/SaveFileImage", ReplyAction = "*")]
         string SaveFileImage(byte[] datas, string fileName, int userid, int max);
 
         /// <summary>Removes "folder/name" of the user together with its thumbnails.</summary>
+        [XmlSerializerFormat]
         [OperationContract(Action = "http://tempuri.org/DeleteThumbImages", ReplyAction = "*")]
         void DeleteThumbImages(string fileName, int userid, int thumbCount, bool thumbOnly);
     }
