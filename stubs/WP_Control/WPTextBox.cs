@@ -8,7 +8,7 @@ namespace WP_Control
 {
     public class WPTextBox : TextBox
     {
-        private readonly Label water = new Label { AutoSize = false, BackColor = Color.Transparent, Cursor = Cursors.IBeam };
+        private readonly Label water = new Label { AutoSize = true, Location = Point.Empty, BackColor = Color.Transparent, ForeColor = Color.Gray, Cursor = Cursors.IBeam };
         private Color borderColor = Color.Gray;
         private bool singleBorder;
         private Control painted;
@@ -53,14 +53,12 @@ namespace WP_Control
         {
             water.Font = Font;
             water.BackColor = BackColor;
-            water.Bounds = ClientRectangle;
             water.Visible = TextLength == 0 && !Focused && !string.IsNullOrEmpty(water.Text);
         }
 
         protected override void OnTextChanged(EventArgs e) { ShowWater(); base.OnTextChanged(e); }
         protected override void OnGotFocus(EventArgs e) { ShowWater(); base.OnGotFocus(e); }
         protected override void OnLostFocus(EventArgs e) { base.OnLostFocus(e); ShowWater(); }
-        protected override void OnResize(EventArgs e) { base.OnResize(e); ShowWater(); }
         protected override void OnFontChanged(EventArgs e) { base.OnFontChanged(e); ShowWater(); }
         protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); ShowWater(); }
 
