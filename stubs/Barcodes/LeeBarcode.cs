@@ -9,7 +9,7 @@ namespace Lee.Barcode
 
     public abstract class BarcodeDraw
     {
-        /// <summary>The text as bars of the given height, 2 pixels a module.</summary>
+        /// <summary>The text as bars of the given height, 1 pixel a module.</summary>
         public abstract Image Draw(string text, int height);
     }
 
@@ -29,7 +29,6 @@ namespace Lee.Barcode
                     Format = BarcodeFormat.CODE_128,
                     Options = new Code128EncodingOptions { Height = height, Margin = 10, PureBarcode = true, ForceCodesetB = true }
                 };
-                writer.Options.Width = writer.Encode(text).Width * 2;
                 return writer.Write(text);
             }
         }
