@@ -6,15 +6,12 @@ using System.Windows.Forms;
 using WP_Control;
 using ThoughtWorks.QRCode.Codec;
 using BarcodeLib;
-using WP;
 using System.Collections.Concurrent;
-using SiteCommon.Json;
 using AooFu.Tools;
 using SiteCommon;
 using System.Management;
 using System.Drawing.Printing;
 using System.Security.Cryptography;
-using AutoUpdater;
 
 namespace SoldeRix
 {

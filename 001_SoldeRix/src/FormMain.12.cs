@@ -2,34 +2,17 @@ namespace SoldeRix
 {
     #region 引用命名空间
 
-    using SoldeRix.MemberCost;
-    using SoldeRix.MemberEntry;
-    using SoldeRix.MemberCard;
-    using SoldeRix.MemberRecharge;
-    using SoldeRix.MemberPointCost;
-    using SoldeRix.MemberPointReCharge;
-    using DotNetCPLib;
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
     using System.Collections.Generic;
     using System.Drawing.Imaging;
-    using EventAggregator;
-    using SoldeRix.Properties;
     using BarcodeLib;
-    using BarcodeReader;
     using WP_Control;
     using System.Drawing.Printing;
     using ThoughtWorks.QRCode.Codec;
-    using AooFu.Tools.Pay.Core;
-    using AooFu.Tools.Pay.Core.Protocols.Cmbc.QRCode.Order;
-    using AooFu.Tools.Pay.Core.Protocols.Cmbc.QRCode.MicroMerchant;
-    using AooFu.Tools.Pay.Core.Protocols.CmbcSign.Sign;
-    using AooFu.Tools.Pay.Core.Protocols.Cmbc._3001;
-    using AooFu.Tools.Pay.Core.Protocols.CmbcSign.Sign.Entity;
     using ALRITRA.ClassLibrary;
-    using SoldeRix.MemberWxMiniCodePrint;
 
     #endregion 引用命名空间.
 

@@ -1098,9 +1098,5 @@ namespace SoldeRix
             ((System.ComponentModel.ISupportInitialize)(this.picright74)).EndInit();
         }
         #endregion
-        #region 成员变量
-        private DataGridViewImageColumn colRefund_alipay;
-        private System.Windows.Forms.Timer myTime;
-        #endregion
     }
 }

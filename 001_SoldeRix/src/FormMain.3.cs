@@ -1,5 +1,5 @@
 using AooFu.Tools;
-using SoldeRix.Config;
+using static SoldeRix.Config;
 using System;
 using System.Collections.Generic;
 using System.Drawing.Printing;

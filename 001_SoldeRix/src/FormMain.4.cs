@@ -10,9 +10,7 @@ using System.Net.Sockets;
 using WP_Control;
 using SiteCommon;
 using System.Management;
-using AutoUpdater;
 using System.Data.OleDb;
-using WP;
 
 namespace SoldeRix
 {

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Linq;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using WP;
 using WP_Control;
 using System.Xml.Serialization;
 using System.Data.SqlClient;
@@ -15,8 +14,6 @@ using System.Drawing.Drawing2D;
 using ThoughtWorks.QRCode.Codec;
 using BarcodeLib;
 using System.ServiceModel;
-using WPClient;
-using ALRITRA.ClassLibrary.CloudSite;
 using AooFu.Tools;
 
 namespace SoldeRix

@@ -1,6 +1,5 @@
 using AooFu.Tools;
 using BarcodeLib;
-using SoldeRix.Properties;
 using System;
 using System.Data;
 using System.Drawing.Printing;

@@ -7,18 +7,11 @@ using System.Windows.Forms;
 
 using System.Management;
 
-using ACS.fTrans.WinFormsUI;
-using ACS.fTrans;
 
-using smartpay;
 using AooFu.Tools;
 using WP_Control;
-using Client;
-using ClientUtility;
-using Hardware;
 
 using System.Net.NetworkInformation;
-using Client.Common;
 using BarcodeLib;
 
 namespace SoldeRix

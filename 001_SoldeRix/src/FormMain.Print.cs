@@ -11,7 +11,7 @@ using BarcodeLib;
 using ThoughtWorks.QRCode.Codec;
 using System.Data.SqlClient;
 using WP_Control;
-using Config;
+using static SoldeRix.Config;
 
 namespace SoldeRix
 {

@@ -10,7 +10,6 @@ namespace SoldeRix
     using System.Threading;
     using System.Windows.Forms;
     using ALRITRA.ClassLibrary;
-    using ThoughtWorks.QRCode.Codec.Util;
 #pragma warning disable CS0108 // 成员隐藏继承的成员；缺少关键字 new
     public partial class FormMain : WPForm
 #pragma warning restore CS0108 // 成员隐藏继承的成员；缺少关键字 new

@@ -5,7 +5,6 @@ using WP_Control;
 using ALRITRA.ClassLibrary;
 using System.Drawing.Drawing2D;
 using AooFu.Tools;
-using IniFile;
 namespace SoldeRix
 {
     public partial class FormSuccess : WPForm

@@ -4,18 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Collections.Generic;
 using WP_Control;
-using WP.Helper;
-using WP = WP.Helper.CommonHelper;
-using LittleThings;
-using SoldeRix.BaseH;
 using AooFu.Tools;
-using AooFu.Tools.Windows.Forms;
 using BarcodeLib;
 using ThoughtWorks.QRCode.Codec;
-using Lee.Drawing;
-using atm = AooFu.Tools.ApiHelper;
 using SiteCommon;
-using AutoUpdater;
 
 namespace SoldeRix
 {
