@@ -1,0 +1,135 @@
+namespace SoldeRix
+{
+    partial class FormCardFail
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.labTitle = new System.Windows.Forms.Label();
+            this.labClose = new System.Windows.Forms.Label();
+            this.panMain = new System.Windows.Forms.Panel();
+            this.picIcon = new System.Windows.Forms.PictureBox();
+            this.labInfo = new System.Windows.Forms.Label();
+            this.btnOk = new WP_Control.WPButton();
+            this.panMain.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picIcon)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labTitle
+            // 
+            this.labTitle.Font = new System.Drawing.Font("微软雅黑", 10.5F);
+            this.labTitle.ForeColor = System.Drawing.Color.White;
+            this.labTitle.Location = new System.Drawing.Point(12, 5);
+            this.labTitle.Name = "labTitle";
+            this.labTitle.Size = new System.Drawing.Size(300, 24);
+            this.labTitle.Text = "卡券核销提示";
+            this.labTitle.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // labClose
+            // 
+            this.labClose.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.labClose.Font = new System.Drawing.Font("微软雅黑", 12F);
+            this.labClose.ForeColor = System.Drawing.Color.White;
+            this.labClose.Location = new System.Drawing.Point(325, 0);
+            this.labClose.Name = "labClose";
+            this.labClose.Size = new System.Drawing.Size(35, 32);
+            this.labClose.Text = "×";
+            this.labClose.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.labClose.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // panMain
+            // 
+            this.panMain.BackColor = System.Drawing.Color.White;
+            this.panMain.Controls.Add(this.picIcon);
+            this.panMain.Controls.Add(this.labInfo);
+            this.panMain.Controls.Add(this.btnOk);
+            this.panMain.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panMain.Location = new System.Drawing.Point(0, 34);
+            this.panMain.Name = "panMain";
+            this.panMain.Size = new System.Drawing.Size(360, 180);
+            // 
+            // picIcon
+            // 
+            this.picIcon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
+            this.picIcon.TabStop = false;
+            this.picIcon.Location = new System.Drawing.Point(24, 24);
+            this.picIcon.Name = "picIcon";
+            this.picIcon.Size = new System.Drawing.Size(40, 40);
+            // 
+            // labInfo
+            // 
+            this.labInfo.Font = new System.Drawing.Font("微软雅黑", 10.5F);
+            this.labInfo.Location = new System.Drawing.Point(76, 16);
+            this.labInfo.Name = "labInfo";
+            this.labInfo.Size = new System.Drawing.Size(264, 90);
+            this.labInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // btnOk
+            // 
+            this.btnOk.BackColor = System.Drawing.Color.FromArgb(88, 134, 229);
+            this.btnOk.DownColor = System.Drawing.Color.FromArgb(6, 150, 246);
+            this.btnOk.Font = new System.Drawing.Font("微软雅黑", 11F);
+            this.btnOk.ForeColor = System.Drawing.Color.White;
+            this.btnOk.UseVisualStyleBackColor = false;
+            this.btnOk.Location = new System.Drawing.Point(120, 122);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Size = new System.Drawing.Size(120, 38);
+            this.btnOk.Text = "确定（Enter）";
+            this.btnOk.TabIndex = 0;
+            this.btnOk.Click += new System.EventHandler(this.btnClose_Click);
+            // 
+            // FormCardFail
+            // 
+            this.AcceptButton = this.btnOk;
+            this.CancelButton = this.btnOk;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.TopMost = true;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(52, 64, 80);
+            this.ClientSize = new System.Drawing.Size(360, 214);
+            this.Controls.Add(this.labClose);
+            this.Controls.Add(this.labTitle);
+            this.Controls.Add(this.panMain);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.KeyPreview = true;
+            this.Name = "FormCardFail";
+            this.ShowIcon = false;
+            this.ShowInTaskbar = false;
+            this.Text = "卡券核销提示";
+            this.panMain.ResumeLayout(false);
+            this.panMain.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.picIcon)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label labTitle;
+        private System.Windows.Forms.Label labClose;
+        private System.Windows.Forms.Panel panMain;
+        private System.Windows.Forms.PictureBox picIcon;
+        private System.Windows.Forms.Label labInfo;
+        private WP_Control.WPButton btnOk;
+    }
+}

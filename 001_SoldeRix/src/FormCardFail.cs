@@ -1,0 +1,39 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using WP_Control;
+
+namespace SoldeRix
+{
+    /// <summary>
+    /// 卡券核销失败提示
+    /// </summary>
+    public partial class FormCardFail : WPForm
+    {
+        public FormCardFail(FormMain form)
+        {
+            InitializeComponent();
+            picIcon.Image = SystemIcons.Error.ToBitmap();
+        }
+
+        /// <summary>
+        /// 显示核销失败原因
+        /// </summary>
+        /// <param name="form">父窗体</param>
+        /// <param name="title">标题</param>
+        /// <param name="msg">失败原因</param>
+        /// <param name="type">卡券类型（调用方都传 0）</param>
+        /// <param name="cardCode">卡券号，有则一并显示</param>
+        public void ShowTip(WPForm form, string title, string msg, int type, string cardCode)
+        {
+            labTitle.Text = title;
+            labInfo.Text = "卡券核销失败\r\n" + msg + (string.IsNullOrEmpty(cardCode) ? "" : "\r\n卡券号：" + cardCode);
+            ShowDialog(form);
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            DialogResult = DialogResult.OK;
+        }
+    }
+}
