@@ -1,9 +1,10 @@
 /*
  * Stand-in for the Windows user32.dll (and kernel32.dll's GlobalAddAtom) under Mono on Linux.
- * Mono loads libuser32.so / libkernel32.so beside SoldeRix.exe for [DllImport("user32.dll")] /
- * [DllImport("kernel32.dll")]. Only the calls SoldeRix makes are here; each keeps its state in
- * this process: window class longs per window, registered hotkeys, the atom table, the last
- * mouse_event.
+ * Mono loads libuser32.so beside SoldeRix.exe for [DllImport("user32.dll")]. kernel32.dll is
+ * mapped by Mono's own config to the process itself (__Internal), where GlobalAddAtom is found
+ * in this library once it is loaded (FormMain's constructor loads it first, via GetClassLong).
+ * Only the calls SoldeRix makes are here; each keeps its state in this process: window class
+ * longs per window, registered hotkeys, the atom table, the last mouse_event.
  * No WM_HOTKEY is ever posted (no global keyboard here).
  */
 #include <string.h>
