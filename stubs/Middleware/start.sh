@@ -1,0 +1,15 @@
+#!/bin/sh
+# Builds and starts the middleware stand-in and the cashier together under Mono (inside Xvfb when
+# no display is set); the stand-in stops when the cashier exits.
+# Log in with account 10001, password 123456 (refund password 888888); seed.txt holds the rest.
+set -e
+cd "$(dirname "$0")/../.."
+dotnet build -nologo -v q stubs/Middleware/Middleware.csproj
+dotnet build -nologo -v q 001_SoldeRix/SoldeRix.csproj
+port=$(sed -n 's/.*key="portMiddleware" value="\([0-9]*\)".*/\1/p' 001_SoldeRix/bin/Debug/net48/SoldeRix.exe.config)
+mono stubs/Middleware/bin/Debug/net48/Middleware.exe "${port:-9100}" &
+server=$!
+trap 'kill $server' EXIT
+cd 001_SoldeRix/bin/Debug/net48
+export MONO_IOMAP=all
+if [ -n "$DISPLAY" ]; then mono SoldeRix.exe; else xvfb-run -a -s "-screen 0 1280x1024x24" mono SoldeRix.exe; fi
