@@ -25,7 +25,7 @@ namespace SoldeRix
         public bool RememberPwd { get; set; }
         public bool ShowMinForm { get; set; }
         public bool UserShortKey { get; set; }
-        public string ShortKeyValue { get; set; } = "Ctrl+F2";
+        public string ShortKeyValue { get; set; } = "F10";
         public bool PrintReceipt { get; set; }
         public bool UserPlugins { get; set; }
         public bool AutoDiscern { get; set; }

@@ -1,12 +1,21 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using SoldeRix;
 using Xunit;
 
 namespace SoldeRix.Tests
 {
-    public class SoldeRixTests
+    public class SoldeRixTests : IDisposable
     {
+        // Setting.json and RunList.json lie beside the program; other tests start without them.
+        public void Dispose()
+        {
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setting.json"));
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RunList.json"));
+        }
+
         [Fact]
         public void SettingsSurviveSaveAndLoad()
         {
