@@ -999,6 +999,7 @@ namespace SoldeRix
             try
             {
                 Hook.Operate(0);
+                plugin.txtAmount.Text = "";
                 // When auto-recognition is on, the amount is read from the configured screen area.
                 // It is filled in only if it parses as a positive number, rounded to two decimals.
                 if (Config.Setting.AutoDiscern)
@@ -1014,8 +1015,7 @@ namespace SoldeRix
                     }
                 }
                 // The plugin toggles the same way: if the window is active everything is hidden,
-                // otherwise the amount box is cleared and the entry window is focused. The clear
-                // happens after recognition, so a recognised amount does not survive on this path.
+                // otherwise the entry window is focused with the amount cleared or recognised above.
                 if (isActive)
                 {
                     this.Hide();
@@ -1029,7 +1029,6 @@ namespace SoldeRix
                 else
                 {
                     this.Hide();
-                    plugin.txtAmount.Text = "";
                     plugin.txtAmount.Select();
                     plugin.Show();
                     plugin.Activate();
