@@ -1,0 +1,128 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SoldeRix.Middleware;
+using Xunit;
+
+namespace SoldeRix.Tests
+{
+    /// <summary>
+    /// FormMain's own request methods against the middleware stand-in, started in-process on
+    /// 127.0.0.1 at the port of the client's own portMiddleware setting.
+    /// </summary>
+    public class MiddlewareJobsTests
+    {
+        const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        /// <summary>Runs body on an STA thread with a FormMain pointed at a fresh stand-in; a timer closes the modal notices.</summary>
+        static void WithServer(Action<FormMain> body)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var server = new MiddlewareServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt"));
+                try
+                {
+                    server.Start(int.Parse(AooFu.Tools.WebConfigHelper.GetConfig("portMiddleware")));
+                    Config.Setting = SetModel.GetSetting();
+                    using (var closer = new System.Windows.Forms.Timer { Interval = 50 })
+                    using (var main = new FormMain())
+                    {
+                        closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f is FormHint || f is FormSuccess).ToList().ForEach(f => f.Close());
+                        closer.Start();
+                        typeof(FormMain).GetField("code", Members).SetValue(main, "ABCDEFGH1234");
+                        typeof(FormMain).GetField("frmRefund", Members).SetValue(main, new FormRefund(main));
+                        body(main);
+                    }
+                }
+                catch (Exception e) { error = e; }
+                finally { server.Stop(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(1)), "the UI did not finish");
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        static object Call(FormMain main, string name, params object[] args)
+        {
+            try { return typeof(FormMain).GetMethods(Members).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(main, args); }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        static object Get(FormMain main, string field) { return typeof(FormMain).GetField(field, Members).GetValue(main); }
+
+        static void LogIn(FormMain main) { Call(main, "Login", main, "10001", "123456", false, false); }
+
+        /// <summary>Scan-to-pay on the combined tab; returns the order id.</summary>
+        static string Pay(FormMain main, string amount)
+        {
+            ((Control)Get(main, "txtCombineFee")).Text = amount;
+            ((Control)Get(main, "txtCombineBarCode")).Text = "134567890123456789";
+            return ((string[])Call(main, "BarcodePay", 0, Get(main, "txtCombineFee"), Get(main, "txtCombineBarCode"), null, false))[1];
+        }
+
+        static DataRow Combined(FormMain main, string orderId)
+        {
+            return ((DataTable)Get(main, "combine_data")).Rows.Cast<DataRow>().Single(r => (string)r["orderId"] == orderId);
+        }
+
+        static string Refundable(FormMain main, string orderId) { return main.CardTypePay(21, 0, orderId)[7]; }
+
+        [Fact]
+        public void LoginTakesCashierAndSessionKeyFromServer()
+        {
+            WithServer(main =>
+            {
+                Assert.Equal("账号或密码错误", Assert.ThrowsAny<Exception>(() => Call(main, "Login", main, "10001", "wrong", false, false)).Message);
+                LogIn(main);
+                Assert.Equal("演示商户", main.companyName);
+                Assert.Equal("收银员甲", main.cashierName);
+                Assert.Equal(8, ((string)Get(main, "key")).Length);
+            });
+        }
+
+        [Fact]
+        public void BarcodePaymentAppearsInCombinedList()
+        {
+            WithServer(main =>
+            {
+                LogIn(main);
+                var row = Combined(main, Pay(main, "12.50"));
+                Assert.Equal("微信支付", row["type"]);
+                Assert.Equal("支付成功", row["State"]);
+                Assert.Equal("12.50", row["Fee"]);
+            });
+        }
+
+        [Fact]
+        public void PartRefundLeavesTheRestRefundable()
+        {
+            WithServer(main =>
+            {
+                LogIn(main);
+                string orderId = Pay(main, "12.50");
+                Call(main, "CombineRefund", 1402, orderId, "888888", 5m);
+                Assert.Equal("部分退款", Combined(main, orderId)["State"]);
+                Assert.Equal("7.50", Refundable(main, orderId));
+                Assert.Equal("退款失败，退款金额超出可退金额7.50元", Assert.ThrowsAny<Exception>(() => Call(main, "CombineRefund", 1402, orderId, "888888", 8m)).Message);
+            });
+        }
+
+        [Fact]
+        public void WrongRefundPasswordIsRefused()
+        {
+            WithServer(main =>
+            {
+                LogIn(main);
+                string orderId = Pay(main, "12.50");
+                Assert.Equal("退款失败，退款密码错误", Assert.ThrowsAny<Exception>(() => Call(main, "CombineRefund", 1402, orderId, "000000", 5m)).Message);
+                Assert.Equal("12.50", Refundable(main, orderId));
+            });
+        }
+    }
+}
