@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using SoldeRix.Middleware;
+using Xunit;
+
+// The forms share Setting.json and the X display: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SoldeRix.Tests
+{
+    /// <summary>
+    /// The dialogs' jobs against the middleware stand-in: the main form is shown and logged in through
+    /// FormLogin, and a timer answers the modal windows the way a cashier would.
+    /// </summary>
+    public class DialogTests
+    {
+        /// <summary>
+        /// Steps run in order, each on the topmost visible form once it is of the step's type; hints
+        /// are read and confirmed and receipts closed in between.
+        /// </summary>
+        class Cashier : IDisposable
+        {
+            readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            readonly Queue<KeyValuePair<Type, Action<Form>>> steps = new Queue<KeyValuePair<Type, Action<Form>>>();
+            public readonly List<string> Hints = new List<string>();
+            public readonly List<string> Seen = new List<string>();
+            readonly HashSet<Form> handled = new HashSet<Form>();
+            // The form of the last step, while its action still runs (a modal it opened is not closed yet).
+            Form last;
+            bool busy;
+
+            public Cashier()
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (top == null) return;
+                    if (steps.Count > 0 && steps.Peek().Key == top.GetType() && (!busy || top != last))
+                    {
+                        Seen.Add(top.GetType().Name);
+                        Action<Form> act = steps.Dequeue().Value;
+                        busy = true;
+                        last = top;
+                        // Out of the tick: an action that opens a modal window would stop the timer.
+                        top.BeginInvoke(new Action(() => { try { act(top); } finally { busy = false; } }));
+                    }
+                    else if (top is FormHint && handled.Add(top))
+                    {
+                        Hints.Add(Find(top, "labContent").Text);
+                        top.BeginInvoke(new Action(() => Click(top, "btnOk")));
+                    }
+                    else if (!(top is FormMain || top is FormLogin || top is FormRefund || top is FormHint || steps.Any(p => p.Key == top.GetType())) && handled.Add(top))
+                    {
+                        // The receipt; anything else (an error box) is noted and closed too.
+                        Seen.Add(top.GetType().Name);
+                        top.BeginInvoke(new Action(top.Dispose));
+                    }
+                };
+                timer.Start();
+            }
+
+            public Cashier Then<T>(Action<T> act) where T : Form
+            {
+                steps.Enqueue(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+                return this;
+            }
+
+            public void Dispose() { timer.Dispose(); }
+        }
+
+        static Control Find(Control form, string name) { return form.Controls.Find(name, true)[0]; }
+
+        static void Click(Control form, string name)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(form, name), new object[] { EventArgs.Empty });
+        }
+
+        static void Type(Control form, string name, string text) { Find(form, name).Text = text; }
+
+        static void LogIn(FormLogin login)
+        {
+            Type(login, "txtAccount", "10001");
+            Type(login, "txtPassword", "123456");
+            Click(login, "btnLogin");
+        }
+
+        /// <summary>Runs the body on an STA thread with a fresh stand-in and a main form that FormLogin opens.</summary>
+        static void WithMain(Action<Cashier> beforeShow, Action<FormMain, Cashier> body)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var server = new MiddlewareServer(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.txt"));
+                try
+                {
+                    using (var cashier = new Cashier())
+                    using (var main = new FormMain())
+                    {
+                        typeof(FormMain).GetField("port", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(main, server.Start(0));
+                        beforeShow(cashier);
+                        main.Show();
+                        body(main, cashier);
+                        main.Hide();
+                    }
+                }
+                catch (Exception e) { error = e; }
+                finally { server.Stop(); }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the UI did not finish");
+            if (error != null) throw new Exception("UI thread failed", error);
+        }
+
+        [Fact]
+        public void ApplyForAccountReachesServer()
+        {
+            WithMain(c => c
+                .Then<FormLogin>(f => Click(f, "lblApply"))
+                .Then<FormApply>(f => Click(f, "btnSubmit"))
+                .Then<FormApply>(f =>
+                {
+                    Type(f, "txtContact", "王五");
+                    Type(f, "txtTel", "13900000000");
+                    Type(f, "txtCompany", "示例公司");
+                    Type(f, "txtAddress", "示例路1号");
+                    Click(f, "btnSubmit");
+                })
+                .Then<FormLogin>(LogIn),
+                (main, c) =>
+                {
+                    Assert.Equal("请填写联系人、电话、公司名称和地址", c.Hints[0]);
+                    Assert.StartsWith("申请已提交", c.Hints[1]);
+                });
+        }
+
+        [Fact]
+        public void RefundWindowRefundsWithRefundPassword()
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                // A WeChat payment to refund (its receipt is closed by the cashier).
+                string[] paid = main.CardTypePay(2, 20, "134567890123456789");
+                string[] order = main.CardTypePay(ServiceType.kPosQrcodechargeback, 0, paid[1]);
+                main.RefundShow(int.Parse(order[3]), order[1], decimal.Parse(order[7]));
+                FormRefund refund = Application.OpenForms.OfType<FormRefund>().Single();
+                Assert.Equal("20元", refund.lblSurpRefundFee.Text);
+
+                refund.txtRefundAmount.Text = "5";
+                refund.txtRefundPwd.Text = "000000";
+                Click(refund, "btnRefundEnter");
+                Assert.True(refund.picRefundPwdError.Visible);
+                refund.txtRefundPwd.Text = "888888";
+                Click(refund, "btnRefundEnter");
+
+                Assert.False(refund.Visible);
+                Assert.Equal(new[] { "退款失败，退款密码错误", "退款成功" }, c.Hints);
+                Assert.Equal("15.00", main.CardTypePay(ServiceType.kPosQrcodechargeback, 0, paid[1])[7]);
+            });
+        }
+
+        /// <summary>Member 8800001 starts with 500.00 and 1200 points; mode -1 is FormVIP, 0-2 FormVIPRcg.</summary>
+        [Theory]
+        [InlineData(-1, "30", "", "470.00", "1230")]
+        [InlineData(0, "100", "134567890123456789", "600.00", "1200")]
+        [InlineData(1, "200", "", "500.00", "1000")]
+        [InlineData(2, "50", "", "500.00", "1250")]
+        public void MemberDialogsCarryOutTheRequest(int mode, string amount, string barCode, string balance, string points)
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                string[] member = main.VipTypePay(ServiceType.kPosPaymemberpay, "8800001");
+                if (mode < 0)
+                {
+                    c.Then<FormVIP>(f => { Type(f, "txtAmount", amount); Click(f, "btnPay"); });
+                    new FormVIP(main).ShowTip(main, "会员消费", 0, member);
+                }
+                else
+                {
+                    c.Then<FormVIPRcg>(f => { Type(f, "txtAmount", amount); Type(f, "txtBarCode", barCode); Click(f, "btnOk"); });
+                    new FormVIPRcg(main).ShowTip(main, "会员充值", mode, member);
+                }
+
+                Assert.Equal(new[] { "FormSuccess" }, c.Seen.Where(n => n != "FormVIP" && n != "FormVIPRcg" && n != "FormLogin"));
+                Assert.Empty(c.Hints);
+                string[] after = main.VipTypePay(ServiceType.kPosPaymemberpay, "8800001");
+                Assert.Equal(balance, after[4]);
+                Assert.Equal(points, after[5]);
+            });
+        }
+    }
+}
