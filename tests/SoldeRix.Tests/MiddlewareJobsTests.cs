@@ -19,7 +19,7 @@ namespace SoldeRix.Tests
         const BindingFlags Members = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 
         /// <summary>Runs body on an STA thread with a FormMain pointed at a fresh stand-in; a timer closes the modal notices.</summary>
-        static void WithServer(Action<FormMain> body)
+        internal static void WithServer(Action<FormMain> body)
         {
             Exception error = null;
             var thread = new Thread(() =>
@@ -56,10 +56,10 @@ namespace SoldeRix.Tests
 
         static object Get(FormMain main, string field) { return typeof(FormMain).GetField(field, Members).GetValue(main); }
 
-        static void LogIn(FormMain main) { Call(main, "Login", main, "10001", "123456", false, false); }
+        internal static void LogIn(FormMain main) { Call(main, "Login", main, "10001", "123456", false, false); }
 
         /// <summary>Scan-to-pay on the combined tab; returns the order id.</summary>
-        static string Pay(FormMain main, string amount)
+        internal static string Pay(FormMain main, string amount)
         {
             ((Control)Get(main, "txtCombineFee")).Text = amount;
             ((Control)Get(main, "txtCombineBarCode")).Text = "134567890123456789";
