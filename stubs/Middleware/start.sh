@@ -1,9 +1,10 @@
 #!/bin/sh
 # Builds and starts the middleware stand-in and the cashier together under Mono (inside Xvfb when
-# no display is set); the stand-in stops when the cashier exits.
+# no display is set), with the virtual receipt printer; the stand-in stops when the cashier exits.
 # Log in with account 10001, password 123456 (refund password 888888); seed.txt holds the rest.
 set -e
 cd "$(dirname "$0")/../.."
+sh stubs/VirtualPrinter/setup.sh || echo "no virtual printer (needs root, cups and cups-pdf)"
 dotnet build -nologo -v q stubs/Middleware/Middleware.csproj
 dotnet build -nologo -v q 001_SoldeRix/SoldeRix.csproj
 port=$(sed -n 's/.*key="portMiddleware" value="\([0-9]*\)".*/\1/p' 001_SoldeRix/bin/Debug/net48/SoldeRix.exe.config)
