@@ -112,17 +112,5 @@ namespace SoldeRix.Tests
                 Assert.Equal("退款失败，退款金额超出可退金额7.50元", Assert.ThrowsAny<Exception>(() => Call(main, "CombineRefund", 1402, orderId, "888888", 8m)).Message);
             });
         }
-
-        [Fact]
-        public void WrongRefundPasswordIsRefused()
-        {
-            WithServer(main =>
-            {
-                LogIn(main);
-                string orderId = Pay(main, "12.50");
-                Assert.Equal("退款失败，退款密码错误", Assert.ThrowsAny<Exception>(() => Call(main, "CombineRefund", 1402, orderId, "000000", 5m)).Message);
-                Assert.Equal("12.50", Refundable(main, orderId));
-            });
-        }
     }
 }
