@@ -5,5 +5,13 @@ namespace WP_Control
 {
     public class WPForm : Form
     {
+        /// <summary>The dialogs end by disposing themselves. Windows then gives the other forms their
+        /// input back; Mono re-enables the forms ShowDialog disabled only in OnFormClosed.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Modal)
+                OnFormClosed(new FormClosedEventArgs(CloseReason.None));
+            base.Dispose(disposing);
+        }
     }
 }

@@ -47,10 +47,11 @@ namespace WP_Control
             }
         }
 
-        /// <summary>Items stand side by side from the left, along the bottom edge.</summary>
+        /// <summary>Items stand side by side from the top left (a form scaled up under Mono lets the
+        /// panel below cover the toolbar's lower part).</summary>
         private Rectangle ItemBounds(int index)
         {
-            return new Rectangle(index * (itemSize.Width + itemSpace), Height - itemSize.Height, itemSize.Width, itemSize.Height);
+            return new Rectangle(index * (itemSize.Width + itemSpace), 0, itemSize.Width, itemSize.Height);
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
@@ -72,7 +73,9 @@ namespace WP_Control
                 Image img = selected ? item.SelectImage : item.Image;
                 if (img != null)
                     e.Graphics.DrawImage(img, r.X + (r.Width - img.Width) / 2, r.Y + (r.Height - img.Height) / 2, img.Width, img.Height);
-                TextRenderer.DrawText(e.Graphics, item.Text, Font, r, selected ? item.SelectColor : ForeColor,
+                // An item with neither text nor real art (1x1 placeholder) shows its number instead.
+                string text = string.IsNullOrEmpty(item.Text) && (img == null || img.Width <= 1) ? (i + 1).ToString() : item.Text;
+                TextRenderer.DrawText(e.Graphics, text, Font, r, selected ? item.SelectColor : ForeColor,
                     TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
             }
             base.OnPaint(e);
