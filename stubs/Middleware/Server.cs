@@ -167,7 +167,9 @@ namespace SoldeRix.Middleware
                     if (w < 1 || w > 5) return R("1", "无效的付款码");
                     if (Dec(Arg(a, 0)) <= 0) return R("1", "收款金额有误");
                     return R("0", NewOrder(acc, w, Dec(a[0]), "刷卡", true).Id, w.ToString());
-                case 26: return Detail(Find(Arg(a, 1)));
+                // After a payment 26 carries the pay type; the refund tab sends amount 0 and the order
+                // number, which refunds what is left of the order.
+                case 26: return Arg(a, 0) == "0" ? RefundRest(Find(Arg(a, 1))) : Detail(Find(Arg(a, 1)));
                 case 21: return RefundLookup(Find(Arg(a, 0)));
                 case 121:
                 case 122:
@@ -226,12 +228,22 @@ namespace SoldeRix.Middleware
             return R("0", "申请已提交（编号" + applications.Count + "），我们会尽快与您联系");
         }
 
-        string Detail(Order o)
+        string Detail(Order o, decimal fee = -1)
         {
             if (o == null) return R("1", "订单不存在");
             if (!o.Paid) return R("1", "订单未支付");
             var acc = accounts.Find(x => x.CashId == o.CashId);
-            return R("0", o.Id, Time(o.Time), Names[o.Wallet], State(o), Money(o.Fee), o.PayNo, "(" + o.Kind + ")", acc.Cashier, acc.Store, o.Wallet >= 1 && o.Wallet <= 5 ? "零钱" : "");
+            return R("0", o.Id, Time(o.Time), Names[o.Wallet], State(o), Money(fee < 0 ? o.Fee : fee), o.PayNo, "(" + o.Kind + ")", acc.Cashier, acc.Store, o.Wallet >= 1 && o.Wallet <= 5 ? "零钱" : "");
+        }
+
+        string RefundRest(Order o)
+        {
+            if (o == null || !o.Paid) return R("1", "订单不存在或未支付");
+            decimal fee = o.Fee - o.RefFee;
+            if (fee <= 0) return R("1", "订单已全额退款");
+            o.RefFee = o.Fee;
+            o.RefTime = DateTime.Now;
+            return Detail(o, fee);
         }
 
         string RefundLookup(Order o)

@@ -112,5 +112,19 @@ namespace SoldeRix.Tests
                 Assert.Equal("退款失败，退款金额超出可退金额7.50元", Assert.ThrowsAny<Exception>(() => Call(main, "CombineRefund", 1402, orderId, "888888", 8m)).Message);
             });
         }
+
+        /// <summary>The refund tab sends 26 with amount 0 and the order number: what is left is refunded.</summary>
+        [Fact]
+        public void RefundTabRefundsTheRestOfTheOrder()
+        {
+            WithServer(main =>
+            {
+                LogIn(main);
+                string orderId = Pay(main, "12.50");
+                Call(main, "CombineRefund", 1402, orderId, "888888", 5m);
+                Assert.Equal("7.50", main.CardTypePay(26, 0, orderId)[5]);
+                Assert.Equal("订单已全额退款", main.CardTypePay(21, 0, orderId)[1]);
+            });
+        }
     }
 }
