@@ -502,7 +502,7 @@ namespace SoldeRix
             formCenter.toTime.MaxDate = DateTime.Now;
             formCenter.toTime.MinDate = System.DateTime.Now.AddDays(-1).Date;
             formCenter.fromTime.Value = DateTime.Now.Date;
-            formCenter.toTime.Value = DateTime.Now;
+            formCenter.toTime.Value = formCenter.toTime.MaxDate;
             // Modal. The form is disposed right after it closes, because ShowDialog does not
             // dispose it.
             formCenter.ShowDialog();
