@@ -12,5 +12,5 @@ mono stubs/Middleware/bin/Debug/net48/Middleware.exe "${port:-9100}" &
 server=$!
 trap 'kill $server' EXIT
 cd 001_SoldeRix/bin/Debug/net48
-export MONO_IOMAP=all
+export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/../../../../stubs/WindowsFonts/fonts.conf"
 if [ -n "$DISPLAY" ]; then mono SoldeRix.exe; else xvfb-run -a -s "-screen 0 1280x1024x24" mono SoldeRix.exe; fi
