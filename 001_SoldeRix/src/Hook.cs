@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Runtime.InteropServices;
-using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -38,7 +37,7 @@ namespace SoldeRix
                 }
                 else if (!string.IsNullOrEmpty(model.KeysValue))
                 {
-                    SendKeys.SendWait(Regex.Replace(model.KeysValue, @"[+^%~(){}\[\]]", "{$0}"));
+                    SendKeys.SendWait(model.KeysValue);
                 }
             }
         }
