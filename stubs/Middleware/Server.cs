@@ -342,7 +342,8 @@ namespace SoldeRix.Middleware
                 DateTime from, to;
                 if (!DateTime.TryParse(Arg(a, 1), out from)) from = DateTime.MinValue;
                 if (!DateTime.TryParse(Arg(a, 2), out to)) to = DateTime.MaxValue;
-                var shift = mine.Where(o => o.Time >= from && o.Time <= to).ToList();
+                // The range comes in whole seconds: an order made in the range's last second is in it.
+                var shift = mine.Where(o => o.Time >= from && o.Time.AddTicks(-o.Time.Ticks % TimeSpan.TicksPerSecond) <= to).ToList();
                 var sb = new StringBuilder("{");
                 foreach (int w in SettleOrder.Concat(new[] { -1 }))
                 {
