@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -54,9 +56,9 @@ namespace SoldeRix.Tests
                         Hints.Add(Find(top, "labContent").Text);
                         top.BeginInvoke(new Action(() => Click(top, "btnOk")));
                     }
-                    else if (!(top is FormMain || top is FormLogin || top is FormRefund || top is FormHint || steps.Any(p => p.Key == top.GetType())) && handled.Add(top))
+                    else if (!(top is FormMain || top is FormLogin || top is FormRefund || top is FormHint || top is FormQrcode || steps.Any(p => p.Key == top.GetType())) && handled.Add(top))
                     {
-                        // The receipt; anything else (an error box) is noted and closed too.
+                        // The receipt; anything else (an error box) is noted and closed too. A QR code waits to be paid.
                         Seen.Add(top.GetType().Name);
                         top.BeginInvoke(new Action(top.Dispose));
                     }
@@ -192,6 +194,96 @@ namespace SoldeRix.Tests
                 Assert.Equal(balance, after[4]);
                 Assert.Equal(points, after[5]);
             });
+        }
+
+        static DataRow[] Rows(Form form) { return ((DataTable)((DataGridView)Find(form, "dgvData")).DataSource).Rows.Cast<DataRow>().ToArray(); }
+
+        /// <summary>The WeChat QR tab: FormQrcode shows the code the server issued for the order and closes once it is paid.</summary>
+        [Fact]
+        public void WechatQrPaymentShowsServerCodeUntilPaid()
+        {
+            string shown = null, orderId = null;
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                c.Then<FormQrcode>(f =>
+                {
+                    shown = new ZXing.BarcodeReader().Decode((Bitmap)((PictureBox)Find(f, "picQrcode")).Image).Text;
+                    orderId = (string)typeof(FormQrcode).GetField("orderId", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                });
+                Type(main, "txtQrcodeAccountWx", "12.50");
+                MiddlewareJobsTests.Call(main, "btnWechatQrCode_Click", null, EventArgs.Empty);
+
+                Assert.Equal("SOLDERIX-PAY:1:" + orderId + ":12.50", shown);
+                Assert.Contains("FormSuccess", c.Seen);
+                DataRow row = ((DataTable)MiddlewareJobsTests.Get(main, "wx_dt")).Rows.Cast<DataRow>().Single(r => (string)r["orderId"] == orderId);
+                Assert.Equal("支付成功", row["State"]);
+            });
+        }
+
+        /// <summary>The shift settlement (today until the window opened) sums the orders per payment method and in all.</summary>
+        [Fact]
+        public void ShiftSettlementTotalsTheShiftsOrders()
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                main.CardTypePay(24, 20);
+                main.CardTypePay(2, 12.5, "134567890123456789");
+                main.CardTypePay(2, 7.5, "134567890123456789");
+                DataRow[] rows = null;
+                c.Then<FormBalanceCenter>(f => { Click(f, "searchBtn"); rows = Rows(f); Click(f, "btnClose"); });
+                MiddlewareJobsTests.Call(main, "OpenBalanceCenterForm");
+
+                Assert.Equal(8, rows.Length);
+                Assert.Equal(new object[] { "微信支付", "20.00", "2" }, new[] { rows[0]["paytype"], rows[0]["sumfee"], rows[0]["countorder"] });
+                Assert.Equal(new object[] { "现金支付", "20.00", "1" }, new[] { rows[3]["paytype"], rows[3]["sumfee"], rows[3]["countorder"] });
+                Assert.Equal(new object[] { "40.00", "40.00", "3" }, new[] { rows[7]["sumfee"], rows[7]["sumincomefee"], rows[7]["countorder"] });
+            });
+        }
+
+        /// <summary>The data center lists the chosen kind of order five to a page, newest first.</summary>
+        [Fact]
+        public void DataCenterPagesTheCashiersOrders()
+        {
+            var pages = new List<string>();
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                for (int i = 1; i <= 6; i++) main.CardTypePay(24, i);
+                c.Then<FormDataCenter>(f =>
+                {
+                    Action note = () => pages.Add(Find(f, "labPage").Text + " " + string.Join(" ", Rows(f).Select(r => r["金额"])));
+                    ((ComboBox)Find(f, "cmbType")).SelectedIndex = 6;
+                    note();
+                    Click(f, "btnNext");
+                    note();
+                    Click(f, "btnClose");
+                });
+                MiddlewareJobsTests.Call(main, "OpenDataCenterForm");
+            });
+            Assert.Equal(new[] { "1/2 6.00 5.00 4.00 3.00 2.00", "2/2 1.00" }, pages);
+        }
+
+        /// <summary>The settings window saves what was changed into Config.Setting and Setting.json.</summary>
+        [Fact]
+        public void SettingsWindowSavesChangedSettings()
+        {
+            try
+            {
+                WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+                {
+                    c.Then<FormSet>(f =>
+                    {
+                        ((CheckBox)Find(f, "chk2Print")).Checked = true;
+                        ((NumericUpDown)Find(f, "nud2Time")).Value = 7;
+                        Click(f, "btn2Save");
+                    });
+                    MiddlewareJobsTests.Call(main, "btnSet_Click", null, EventArgs.Empty);
+                    Assert.True(Config.Setting.PrintReceipt);
+                });
+                SetModel saved = SetModel.GetSetting();
+                Assert.True(saved.PrintReceipt);
+                Assert.Equal(7, saved.ShowTime);
+            }
+            finally { File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Setting.json")); }
         }
     }
 }

@@ -48,13 +48,13 @@ namespace SoldeRix.Tests
             if (error != null) throw new Exception("UI thread failed", error);
         }
 
-        static object Call(FormMain main, string name, params object[] args)
+        internal static object Call(FormMain main, string name, params object[] args)
         {
             try { return typeof(FormMain).GetMethods(Members).Single(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(main, args); }
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
-        static object Get(FormMain main, string field) { return typeof(FormMain).GetField(field, Members).GetValue(main); }
+        internal static object Get(FormMain main, string field) { return typeof(FormMain).GetField(field, Members).GetValue(main); }
 
         internal static void LogIn(FormMain main) { Call(main, "Login", main, "10001", "123456", false, false); }
 
@@ -124,6 +124,37 @@ namespace SoldeRix.Tests
                 Call(main, "CombineRefund", 1402, orderId, "888888", 5m);
                 Assert.Equal("7.50", main.CardTypePay(26, 0, orderId)[5]);
                 Assert.Equal("订单已全额退款", main.CardTypePay(21, 0, orderId)[1]);
+            });
+        }
+
+        /// <summary>Cash takes the amount due and the amount received, POS the amount; each order lands in its own list.</summary>
+        [Theory]
+        [InlineData("btnCombineCash_Click", "cash_data", "txtCombineCash", "txtCombineCash2")]
+        [InlineData("btnCombinePos_Click", "pos_data", "txtCombinePos")]
+        public void CashAndPosPaymentsAppearInTheirLists(string button, string list, params string[] boxes)
+        {
+            WithServer(main =>
+            {
+                LogIn(main);
+                foreach (string box in boxes) ((Control)Get(main, box)).Text = "20.00";
+                Call(main, button, null, EventArgs.Empty);
+                var row = Assert.Single(((DataTable)Get(main, list)).Rows.Cast<DataRow>());
+                Assert.Equal("20.00", row["Fee"]);
+                Assert.Equal("支付成功", row["State"]);
+            });
+        }
+
+        /// <summary>A scanned cash coupon (100001, face value 10) is looked up, its value filled in and written off.</summary>
+        [Fact]
+        public void CouponScanWritesOffItsFaceValue()
+        {
+            WithServer(main =>
+            {
+                LogIn(main);
+                ((Control)Get(main, "txtCardConsumeCode")).Text = "100001";
+                Call(main, "txtCardConsumeCode_KeyDown", null, new KeyEventArgs(Keys.Return));
+                var row = Assert.Single(((DataTable)Get(main, "card_data")).Rows.Cast<DataRow>());
+                Assert.Equal(new object[] { "代金券", "10.00", "已核销" }, new[] { row["cardType"], row["Fee"], row["state"] });
             });
         }
     }
