@@ -454,6 +454,7 @@ namespace SoldeRix
             this.Text = "提示";
             this.TopMost = true;
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormBalanceCenter_KeyDown);
+            this.Load += new System.EventHandler(this.FormBalanceCenter_Load);
             this.panMain.ResumeLayout(false);
             this.panMain.PerformLayout();
             this.panCashierInfo.ResumeLayout(false);

@@ -230,7 +230,7 @@ namespace SoldeRix.Tests
                 main.CardTypePay(2, 12.5, "134567890123456789");
                 main.CardTypePay(2, 7.5, "134567890123456789");
                 DataRow[] rows = null;
-                c.Then<FormBalanceCenter>(f => { Click(f, "searchBtn"); rows = Rows(f); Click(f, "btnClose"); });
+                c.Then<FormBalanceCenter>(f => { rows = Rows(f); Click(f, "btnClose"); });
                 MiddlewareJobsTests.Call(main, "OpenBalanceCenterForm");
 
                 Assert.Equal(8, rows.Length);
