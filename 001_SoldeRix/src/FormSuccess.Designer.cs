@@ -64,6 +64,7 @@ namespace SoldeRix
             // timerShow
             // 
             this.timerShow.Interval = 1000;
+            this.timerShow.Tick += new System.EventHandler(this.timerShow_Tick);
             // 
             // labTitle
             // 

@@ -229,6 +229,7 @@ namespace SoldeRix
                 // for this 335x490 form. This works because StartPosition is Manual.
                 this.DesktopLocation = new Point(f_point.X + (form.Width - this.Width) / 2, (f_point.Y + (form.Height - this.Height) / 2));
 
+                showTime = Config.Setting.ShowTime;
                 timerShow.Enabled = true;
                 // This call blocks until one of the handlers disposes the form.
                 this.ShowDialog();

@@ -240,6 +240,20 @@ namespace SoldeRix.Tests
             });
         }
 
+        /// <summary>The success window of a payment closes by itself after the set display time.</summary>
+        [Fact]
+        public void SuccessWindowClosesAfterDisplayTime()
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                Config.Setting.ShowTime = 1;
+                c.Dispose();
+                var watch = System.Diagnostics.Stopwatch.StartNew();
+                main.CardTypePay(24, 20);
+                Assert.InRange(watch.Elapsed.TotalSeconds, 0.9, 10);
+            });
+        }
+
         /// <summary>The data center lists the chosen kind of order five to a page, newest first.</summary>
         [Fact]
         public void DataCenterPagesTheCashiersOrders()
