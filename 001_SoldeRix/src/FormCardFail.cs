@@ -1,19 +1,15 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 using WP_Control;
 
 namespace SoldeRix
 {
     /// <summary>
-    /// 卡券核销失败提示
+    /// 卡券核销失败提示（程序的提示框）
     /// </summary>
-    public partial class FormCardFail : WPForm
+    public class FormCardFail : FormHint
     {
         public FormCardFail(FormMain form)
         {
-            InitializeComponent();
-            picIcon.Image = SystemIcons.Error.ToBitmap();
         }
 
         /// <summary>
@@ -26,14 +22,7 @@ namespace SoldeRix
         /// <param name="cardCode">卡券号，有则一并显示</param>
         public void ShowTip(WPForm form, string title, string msg, int type, string cardCode)
         {
-            labTitle.Text = title;
-            labInfo.Text = "卡券核销失败\r\n" + msg + (string.IsNullOrEmpty(cardCode) ? "" : "\r\n卡券号：" + cardCode);
-            ShowDialog(form);
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.OK;
+            base.ShowTip(form, "卡券核销失败\r\n" + msg + (string.IsNullOrEmpty(cardCode) ? "" : "\r\n卡券号：" + cardCode), title, MessageBoxButtons.OK, 2);
         }
     }
 }

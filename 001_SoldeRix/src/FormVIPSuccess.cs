@@ -1,22 +1,18 @@
-using System;
-using System.Drawing;
 using System.Windows.Forms;
 using WP_Control;
 
 namespace SoldeRix
 {
     /// <summary>
-    /// 卡券收款成功提示
+    /// 卡券收款成功提示（程序的提示框）
     /// </summary>
-    public partial class FormVIPSuccess : WPForm
+    public class FormVIPSuccess : FormHint
     {
         private FormMain main;
 
         public FormVIPSuccess(FormMain form)
         {
             main = form;
-            InitializeComponent();
-            picIcon.Image = SystemIcons.Information.ToBitmap();
         }
 
         /// <summary>
@@ -28,15 +24,8 @@ namespace SoldeRix
         /// <param name="data">应答：[1]服务器消息</param>
         public void ShowTip(WPForm form, string title, int type, string[] data)
         {
-            labTitle.Text = title;
-            labInfo.Text = "收款成功\r\n" + (data != null && data.Length > 1 ? data[1] : "")
-                + "\r\n收银员：" + main.cashierName;
-            ShowDialog(form);
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.OK;
+            base.ShowTip(form, "收款成功\r\n" + (data != null && data.Length > 1 ? data[1] : "")
+                + "\r\n收银员：" + main.cashierName, title, MessageBoxButtons.OK, 1);
         }
     }
 }
