@@ -198,23 +198,30 @@ namespace SoldeRix.Tests
 
         static DataRow[] Rows(Form form) { return ((DataTable)((DataGridView)Find(form, "dgvData")).DataSource).Rows.Cast<DataRow>().ToArray(); }
 
-        /// <summary>The WeChat QR tab: FormQrcode shows the code the server issued for the order and closes once it is paid.</summary>
+        /// <summary>The WeChat QR tab: FormQrcode shows the code the server issued for the order and closes once it is paid;
+        /// the success window shows the order number as a barcode.</summary>
         [Fact]
         public void WechatQrPaymentShowsServerCodeUntilPaid()
         {
-            string shown = null, orderId = null;
+            string shown = null, orderId = null, orderNo = null, barcode = null;
             WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
             {
                 c.Then<FormQrcode>(f =>
                 {
                     shown = new ZXing.BarcodeReader().Decode((Bitmap)((PictureBox)Find(f, "picQrcode")).Image).Text;
                     orderId = (string)typeof(FormQrcode).GetField("orderId", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                }).Then<FormSuccess>(f =>
+                {
+                    orderNo = Find(f, "txtMerNo1").Text;
+                    barcode = new ZXing.BarcodeReader().Decode((Bitmap)((PictureBox)Find(f, "picBarCode")).Image).Text;
                 });
                 Type(main, "txtQrcodeAccountWx", "12.50");
                 MiddlewareJobsTests.Call(main, "btnWechatQrCode_Click", null, EventArgs.Empty);
 
                 Assert.Equal("SOLDERIX-PAY:1:" + orderId + ":12.50", shown);
                 Assert.Contains("FormSuccess", c.Seen);
+                Assert.NotEmpty(orderNo);
+                Assert.Equal(orderNo, barcode);
                 DataRow row = ((DataTable)MiddlewareJobsTests.Get(main, "wx_dt")).Rows.Cast<DataRow>().Single(r => (string)r["orderId"] == orderId);
                 Assert.Equal("支付成功", row["State"]);
             });
