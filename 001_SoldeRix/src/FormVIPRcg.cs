@@ -7,7 +7,7 @@ using AooFu.Tools;
 namespace SoldeRix
 {
     /// <summary>
-    /// 会员充值（0）、积分消费（1）、积分充值（2）：显示查到的会员，输入金额或积分后提交
+    /// 会员消费（-1，FormVIP）、会员充值（0）、积分消费（1）、积分充值（2）：显示查到的会员，输入金额或积分后提交
     /// </summary>
     public partial class FormVIPRcg : WPForm
     {
@@ -27,7 +27,7 @@ namespace SoldeRix
         /// </summary>
         /// <param name="form">父窗体</param>
         /// <param name="title">标题</param>
-        /// <param name="type">0 会员充值，1 积分消费，2 积分充值</param>
+        /// <param name="type">-1 会员消费，0 会员充值，1 积分消费，2 积分充值</param>
         /// <param name="data">会员查询应答：[1]卡号 [2]姓名 [3]等级 [4]余额 [5]积分</param>
         public void ShowTip(WPForm form, string title, int type, string[] data)
         {
@@ -41,10 +41,10 @@ namespace SoldeRix
                 + "\r\n会员积分：" + Field(data, 5);
             if (type != 0)
             {
-                // 积分只填数量，不收款
-                labAmount.Text = type == 1 ? "消费积分：" : "充值积分：";
-                txtAmount.WaterText = type == 1 ? "请输入消费积分" : "请输入充值积分";
-                btnOk.Text = type == 1 ? "确认消费（Enter）" : "确认充值（Enter）";
+                // 会员消费只填金额，从会员余额扣款；积分只填数量，不收款
+                labAmount.Text = type < 0 ? "消费金额：" : type == 1 ? "消费积分：" : "充值积分：";
+                txtAmount.WaterText = type < 0 ? "请输入消费金额" : type == 1 ? "请输入消费积分" : "请输入充值积分";
+                btnOk.Text = type < 0 ? "确认收款（Enter）" : type == 1 ? "确认消费（Enter）" : "确认充值（Enter）";
                 labBarCode.Visible = txtBarCode.Visible = false;
             }
             ActiveControl = txtAmount;
@@ -52,7 +52,7 @@ namespace SoldeRix
             {
                 // 成功小票：2 余额/实收，3 积分余额/消费积分，4 充值积分/积分余额
                 FormSuccess success = new FormSuccess(main);
-                success.ShowTip(form, type == 1 ? "消费成功" : "充值成功", type == 0 ? 2 : type == 1 ? 3 : 4, result);
+                success.ShowTip(form, type == 0 || type == 2 ? "充值成功" : "消费成功", type <= 0 ? 2 : type == 1 ? 3 : 4, result);
             }
         }
 
@@ -69,13 +69,17 @@ namespace SoldeRix
             if (amount <= 0)
             {
                 txtAmount.Select();
-                hint.ShowTip(this, type == 0 ? "请输入正确的充值金额" : "请输入正确的积分", caption, 0, 2);
+                hint.ShowTip(this, type < 0 ? "请输入正确的消费金额" : type == 0 ? "请输入正确的充值金额" : "请输入正确的积分", caption, 0, 2);
                 return;
             }
             try
             {
                 string[] data;
-                if (type == 0)
+                if (type < 0)
+                {
+                    data = main.VipTypePay(ServiceType.kPosPaymemberpay, cardNo, amount);
+                }
+                else if (type == 0)
                 {
                     // 充值款的收款方式：扫到付款码按钱包收，不填为现金（与卡券收款相同）
                     string barCode = txtBarCode.Text.Trim();

@@ -179,7 +179,7 @@ namespace SoldeRix.Tests
                 string[] member = main.VipTypePay(ServiceType.kPosPaymemberpay, "8800001");
                 if (mode < 0)
                 {
-                    c.Then<FormVIP>(f => { Type(f, "txtAmount", amount); Click(f, "btnPay"); });
+                    c.Then<FormVIP>(f => { Type(f, "txtAmount", amount); Click(f, "btnOk"); });
                     new FormVIP(main).ShowTip(main, "会员消费", 0, member);
                 }
                 else
