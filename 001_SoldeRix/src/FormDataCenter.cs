@@ -39,7 +39,7 @@ namespace SoldeRix
 
         private void FormDataCenter_Load(object sender, EventArgs e)
         {
-            labCashier.Text = "门店：" + main.companyName + "    收银员：" + main.cashierName + "    帐号：" + deviceId;
+            labCashier.Text = "门店：" + main.storeName + "    收银员：" + main.cashierName + "    帐号：" + deviceId;
             BindData();
         }
 
@@ -57,9 +57,9 @@ namespace SoldeRix
                 if (intType == 12 || intType == 13)
                     columns = new string[] { "订单号", "状态", "金额", "时间" };
                 else if (intType == 14)
-                    columns = new string[] { "订单号", "类型", "支付方式", "状态", "金额", "退款金额", "时间", "退款时间" };
+                    columns = new string[] { "订单号", "支付方式", "支付类型", "状态", "金额", "退款金额", "时间", "退款时间" };
                 else
-                    columns = new string[] { "订单号", "类型", "支付方式", "状态", "金额", "时间" };
+                    columns = new string[] { "订单号", "支付方式", "支付类型", "状态", "金额", "时间" };
                 foreach (string c in columns)
                 {
                     dt.Columns.Add(c);

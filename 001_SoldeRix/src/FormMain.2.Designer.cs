@@ -1018,9 +1018,11 @@ namespace SoldeRix
             this.Controls.Add(this.label1);
             this.Controls.Add(this.panCtrl);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
             this.Name = "FormMain";
             this.Text = " ";
             this.Load += new System.EventHandler(this.FormMain_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.tabMain_KeyDown);
             this.SizeChanged += new System.EventHandler(this.FormMain_SizeChanged);
             this.Leave += new System.EventHandler(this.FormMain_Leave);
             this.conMenuIcon.ResumeLayout(false);

@@ -126,8 +126,7 @@ namespace SoldeRix
                 FormLogin frm = new FormLogin();
                 frm.ev_login += new FormLogin.de_login(Login);
                 frm.ev_submitInfo += new FormApply.de_submitInfo(SubmitInfo);
-                // The main form only carries on after login returns OK. Otherwise Application.Exit
-                // is called, but the rest of this handler still runs.
+                // The main form only carries on after login returns OK. Otherwise the program exits.
                 DialogResult dia = frm.ShowDialog();
                 if (dia == DialogResult.OK)
                 {
@@ -135,7 +134,10 @@ namespace SoldeRix
                     frm.Dispose();
                 }
                 else
+                {
                     Application.Exit();
+                    return;
+                }
                 PaintControl.SetControlCircle(this.txtCombineDataOrderId, 2);
                 PaintControl.SetControlCircle(this.txtVIPCostDataOrderId, 2);
                 PaintControl.SetControlCircle(this.txtWxDataOrderId, 2);

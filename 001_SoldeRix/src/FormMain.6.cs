@@ -243,7 +243,7 @@ namespace SoldeRix
                         }
                         else
                         {
-                            throw new Exception("收款失败" + (TypeParse.To_String(cardInfo[1], "").Length > 0 ? "，" + cardInfo[1] : "！"));
+                            throw new Exception("收款失败" + (TypeParse.To_String(cardInfo1[1], "").Length > 0 ? "，" + cardInfo1[1] : "！"));
                         }
                     }
                 }

@@ -161,7 +161,7 @@ namespace SoldeRix
                         sd.AppendFormat("金    额：{0}\n", "RMB  " + bak[7]);
                         Barcode bt = new Barcode();
                         g.DrawImage(bt.Encode(TYPE.CODE128, printOrderId, 250, 35), 00, 280, 200, 35);
-                        g.DrawString(print_data1, fontEN, Brushes.Black, 10, 315);
+                        g.DrawString(printOrderId, fontEN, Brushes.Black, 10, 315);
                         g.DrawString(sd.ToString(), fontCN, Brushes.Black, 00, 190);
                     }
                     else if (printType == 5)
@@ -368,7 +368,7 @@ namespace SoldeRix
                         sd.AppendFormat("金    额：{0}\n", "RMB  " + bak[7]);
                         Barcode bt = new Barcode();
                         g.DrawImage(bt.Encode(TYPE.CODE128, printOrderId, 250, 35), 00, 690, 200, 35);
-                        g.DrawString(print_data1, fontEN, Brushes.Black, 10, 730);
+                        g.DrawString(printOrderId, fontEN, Brushes.Black, 10, 730);
                         g.DrawString(sd.ToString(), fontCN, Brushes.Black, 00, 600);
 
                         g.DrawString("备注/REFERENCE" + needSign + "\n技术支持：" + tecSurport + " \n" + "免费热线：" + tecTel + "\n", fontSmall, Brushes.Black, 00, 750);
@@ -429,7 +429,7 @@ namespace SoldeRix
                         sd.AppendFormat("金    额：{0}\n", "RMB  " + bak[8]);
                         Barcode bt = new Barcode();
                         g.DrawImage(bt.Encode(TYPE.CODE128, bak[1], 250, 35), 00, 690, 200, 35);
-                        g.DrawString(print_data1, fontEN, Brushes.Black, 10, 730);
+                        g.DrawString(bak[1], fontEN, Brushes.Black, 10, 730);
 
                         g.DrawString(sd.ToString(), fontCN, Brushes.Black, 00, 600);
 

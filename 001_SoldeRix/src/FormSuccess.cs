@@ -207,6 +207,7 @@ namespace SoldeRix
                             txtPayment.Text = main.cashierName;
                             txtMerNo1.Text = data[1];
                             txtPaymentNo.Text = data[2];
+                            txtTime.Text = data[3];
                             
                             // The print handler never writes print_data3 for type 4, so this value
                             // is what prints for a top-up.

@@ -21,10 +21,10 @@ namespace SoldeRix
         /// <param name="form">父窗体</param>
         /// <param name="title">标题</param>
         /// <param name="type">1 卡券收款</param>
-        /// <param name="data">应答：[1]服务器消息</param>
+        /// <param name="data">应答（123）：[2]订单号 [5]优惠金额 [6]实收金额</param>
         public void ShowTip(WPForm form, string title, int type, string[] data)
         {
-            base.ShowTip(form, "收款成功\r\n" + (data != null && data.Length > 1 ? data[1] : "")
+            base.ShowTip(form, "收款成功，订单号：\r\n" + data[2] + "\r\n优惠 " + data[5] + " 元，实收 " + data[6] + " 元"
                 + "\r\n收银员：" + main.cashierName, title, MessageBoxButtons.OK, 1);
         }
     }

@@ -12,11 +12,11 @@ namespace SoldeRix
     /// </summary>
     public class SetModel
     {
-        public string nameLogo { get; set; }
-        public string tel { get; set; }
-        public string AgentsName { get; set; }
-        public string snameLogo { get; set; }
-        public string WebSite { get; set; }
+        public string nameLogo { get; set; } = "";
+        public string tel { get; set; } = "";
+        public string AgentsName { get; set; } = "";
+        public string snameLogo { get; set; } = "";
+        public string WebSite { get; set; } = "";
         public int AgentsID { get; set; }
         public int SiteId { get; set; }
         public string DeviceId { get; set; }

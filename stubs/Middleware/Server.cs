@@ -279,7 +279,7 @@ namespace SoldeRix.Middleware
                 decimal fee = Dec(Arg(a, 1));
                 if (fee <= 0) return R("1", "核销金额有误");
                 c.Used = true;
-                Add(124, new[] { NewId(), kind, Money(fee), "已核销", Time(DateTime.Now) });
+                Add(124, new[] { c.Code, kind, Money(fee), "已核销", Time(DateTime.Now) });
                 return R("0", "核销成功", c.Code, Money(fee));
             }
             // 123: code, wallet/cash type, reduction, net amount, barcode
@@ -320,7 +320,7 @@ namespace SoldeRix.Middleware
                 m.Points += kind == 3 ? amount : -amount;
                 Add(kind, new[] { m.Card, m.Name, m.Level, Points(pre), Points(m.Points), Points(amount), now, kind == 3 ? "积分充值" : "积分消费" });
                 return kind == 3
-                    ? R("0", m.Card, m.Name, m.Level, Points(amount), Points(m.Points), now)
+                    ? R("0", m.Card, m.Name, now, Points(amount), Points(m.Points), m.Level)
                     : R("0", m.Card, m.Name, now, "积分消费", "消费成功", Points(m.Points), Points(amount));
             }
             int w = Array.IndexOf(PayTypes, kind);

@@ -82,6 +82,17 @@ namespace SoldeRix.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(form, name), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>A key typed into the control, as the message loop hands it on: key down, then its character.</summary>
+        static void Press(Control target, Keys key, char ch = '\0')
+        {
+            foreach (var m in new[] { Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero), Message.Create(target.Handle, 0x102, (IntPtr)ch, IntPtr.Zero) })
+            {
+                var msg = m;
+                if ((int)msg.WParam != 0 && !target.PreProcessMessage(ref msg))
+                    typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { msg });
+            }
+        }
+
         static void Type(Control form, string name, string text) { Find(form, name).Text = text; }
 
         static void LogIn(FormLogin login)
@@ -141,6 +152,33 @@ namespace SoldeRix.Tests
                 });
         }
 
+        /// <summary>Closing the login window ends the program quietly, without running the main window's start-up.</summary>
+        [Fact]
+        public void ClosingLoginWindowExitsWithoutError()
+        {
+            WithMain(c => c.Then<FormLogin>(f => Click(f, "btnClose")), (main, c) =>
+            {
+                Assert.Empty(c.Hints);
+                Assert.Null(MiddlewareJobsTests.Get(main, "frmRefund"));
+            });
+        }
+
+        /// <summary>The main window's shortcut keys work whatever has the focus, and amounts are still typed into the focused box.</summary>
+        [Fact]
+        public void ShortcutKeysReachTheMainWindow()
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                var fee = Find(main, "txtCombineFee");
+                foreach (char ch in "12.34") Press(fee, (Keys)char.ToUpper(ch == '.' ? (char)Keys.OemPeriod : ch), ch);
+                Assert.Equal("12.34", fee.Text);
+                Press(fee, Keys.F4);
+                Assert.Equal(3, ((WP_Control.WPToolBar)Find(main, "toolBar")).SelectIndex);
+                Press(fee, Keys.E, 'e');
+                Assert.Equal(1, ((TabControl)Find(main, "tab_qrcode_show")).SelectedIndex);
+            });
+        }
+
         [Fact]
         public void RefundWindowRefundsWithRefundPassword()
         {
@@ -166,7 +204,8 @@ namespace SoldeRix.Tests
             });
         }
 
-        /// <summary>Member 8800001 starts with 500.00 and 1200 points; mode -1 is FormVIP, 0-2 FormVIPRcg.</summary>
+        /// <summary>Member 8800001 (金卡) starts with 500.00 and 1200 points; mode -1 is FormVIP, 0-2 FormVIPRcg. The success
+        /// window shows the time of the request, and a points recharge slip (2) prints the member level.</summary>
         [Theory]
         [InlineData(-1, "30", "", "470.00", "1230")]
         [InlineData(0, "100", "134567890123456789", "600.00", "1200")]
@@ -174,17 +213,19 @@ namespace SoldeRix.Tests
         [InlineData(2, "50", "", "500.00", "1250")]
         public void MemberDialogsCarryOutTheRequest(int mode, string amount, string barCode, string balance, string points)
         {
+            string time = null;
             WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
             {
                 string[] member = main.VipTypePay(ServiceType.kPosPaymemberpay, "8800001");
+                Action<FormSuccess> readTime = f => { time = Find(f, "txtTime").Text; f.Dispose(); };
                 if (mode < 0)
                 {
-                    c.Then<FormVIP>(f => { Type(f, "txtAmount", amount); Click(f, "btnOk"); });
+                    c.Then<FormVIP>(f => { Type(f, "txtAmount", amount); Click(f, "btnOk"); }).Then(readTime);
                     new FormVIP(main).ShowTip(main, "会员消费", 0, member);
                 }
                 else
                 {
-                    c.Then<FormVIPRcg>(f => { Type(f, "txtAmount", amount); Type(f, "txtBarCode", barCode); Click(f, "btnOk"); });
+                    c.Then<FormVIPRcg>(f => { Type(f, "txtAmount", amount); Type(f, "txtBarCode", barCode); Click(f, "btnOk"); }).Then(readTime);
                     new FormVIPRcg(main).ShowTip(main, "会员充值", mode, member);
                 }
 
@@ -193,15 +234,19 @@ namespace SoldeRix.Tests
                 string[] after = main.VipTypePay(ServiceType.kPosPaymemberpay, "8800001");
                 Assert.Equal(balance, after[4]);
                 Assert.Equal(points, after[5]);
+                if (mode == 2) Assert.Equal("金卡", main.print_data3);
             });
+            Assert.InRange(DateTime.Parse(time), DateTime.Now.AddMinutes(-1), DateTime.Now);
         }
 
         static DataRow[] Rows(Form form) { return ((DataTable)((DataGridView)Find(form, "dgvData")).DataSource).Rows.Cast<DataRow>().ToArray(); }
 
-        /// <summary>The WeChat QR tab: FormQrcode shows the code the server issued for the order and closes once it is paid;
-        /// the success window shows the order number as a barcode.</summary>
-        [Fact]
-        public void WechatQrPaymentShowsServerCodeUntilPaid()
+        /// <summary>A wallet QR tab, picked by its caption: FormQrcode shows the code the server issued for the order and
+        /// closes once it is paid; the success window shows the order number as a barcode; the order lands in that wallet's list.</summary>
+        [Theory]
+        [InlineData("tabpWxQrCode_Click", "txtQrcodeAccountWx", 1, "wx_dt")]
+        [InlineData("tabpAliPayQrCode_Click", "txtQrcodeAccountAliPay", 2, "alipay_dt")]
+        public void WalletQrPaymentShowsServerCodeUntilPaid(string tab, string amountBox, int wallet, string list)
         {
             string shown = null, orderId = null, orderNo = null, barcode = null;
             WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
@@ -215,29 +260,47 @@ namespace SoldeRix.Tests
                     orderNo = Find(f, "txtMerNo1").Text;
                     barcode = new ZXing.BarcodeReader().Decode((Bitmap)((PictureBox)Find(f, "picBarCode")).Image).Text;
                 });
-                Type(main, "txtQrcodeAccountWx", "12.50");
+                MiddlewareJobsTests.Call(main, tab, null, EventArgs.Empty);
+                Type(main, amountBox, "12.50");
                 MiddlewareJobsTests.Call(main, "btnWechatQrCode_Click", null, EventArgs.Empty);
 
-                Assert.Equal("SOLDERIX-PAY:1:" + orderId + ":12.50", shown);
+                Assert.Equal("SOLDERIX-PAY:" + wallet + ":" + orderId + ":12.50", shown);
                 Assert.Contains("FormSuccess", c.Seen);
                 Assert.NotEmpty(orderNo);
                 Assert.Equal(orderNo, barcode);
-                DataRow row = ((DataTable)MiddlewareJobsTests.Get(main, "wx_dt")).Rows.Cast<DataRow>().Single(r => (string)r["orderId"] == orderId);
+                DataRow row = ((DataTable)MiddlewareJobsTests.Get(main, list)).Rows.Cast<DataRow>().Single(r => (string)r["orderId"] == orderId);
                 Assert.Equal("支付成功", row["State"]);
             });
         }
 
-        /// <summary>The shift settlement (today until the window opened) sums the orders per payment method and in all.</summary>
+        /// <summary>A 120.00 cash payment with coupon 100003 (20 off from 100) charges 100.00; the success box tells the order and both amounts.</summary>
+        [Fact]
+        public void CouponPaymentChargesTheRestAndShowsTheOrder()
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                Type(main, "txtCardPayAccount", "120");
+                Type(main, "txtCardPayCardCode", "100003");
+                MiddlewareJobsTests.Call(main, "btnWechatCardPay_Click", null, EventArgs.Empty);
+                DataRow row = Assert.Single(((DataTable)MiddlewareJobsTests.Get(main, "cash_data")).Rows.Cast<DataRow>());
+                Assert.Equal("100.00", row["Fee"]);
+                Assert.Equal("收款成功，订单号：\r\n" + row["orderId"] + "\r\n优惠 20.00 元，实收 100.00 元\r\n收银员：收银员甲", Assert.Single(c.Hints));
+            });
+        }
+
+        /// <summary>The shift settlement (today until the window opened) sums the orders per payment method and in all;
+        /// its slip prints whole on the receipt roll.</summary>
         [Fact]
         public void ShiftSettlementTotalsTheShiftsOrders()
         {
+            DateTime start = DateTime.Now.AddSeconds(-1);
             WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
             {
                 main.CardTypePay(24, 20);
                 main.CardTypePay(2, 12.5, "134567890123456789");
                 main.CardTypePay(2, 7.5, "134567890123456789");
                 DataRow[] rows = null;
-                c.Then<FormBalanceCenter>(f => { rows = Rows(f); Click(f, "btnClose"); });
+                c.Then<FormBalanceCenter>(f => { rows = Rows(f); Click(f, "btnPrintTab"); Click(f, "btnClose"); });
                 MiddlewareJobsTests.Call(main, "OpenBalanceCenterForm");
 
                 Assert.Equal(8, rows.Length);
@@ -245,6 +308,7 @@ namespace SoldeRix.Tests
                 Assert.Equal(new object[] { "现金支付", "20.00", "1" }, new[] { rows[3]["paytype"], rows[3]["sumfee"], rows[3]["countorder"] });
                 Assert.Equal(new object[] { "40.00", "40.00", "3" }, new[] { rows[7]["sumfee"], rows[7]["sumincomefee"], rows[7]["countorder"] });
             });
+            Assert.Contains("免费电话", PrintTests.Printed(start, "综合统计"));
         }
 
         /// <summary>The success window of a payment closes by itself after the set display time.</summary>

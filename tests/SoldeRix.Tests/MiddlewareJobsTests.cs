@@ -144,7 +144,8 @@ namespace SoldeRix.Tests
             });
         }
 
-        /// <summary>A scanned cash coupon (100001, face value 10) is looked up, its value filled in and written off.</summary>
+        /// <summary>A scanned cash coupon (100001, face value 10) is looked up, its value filled in and written off;
+        /// the write-off list filtered by the coupon code shows it.</summary>
         [Fact]
         public void CouponScanWritesOffItsFaceValue()
         {
@@ -155,6 +156,9 @@ namespace SoldeRix.Tests
                 Call(main, "txtCardConsumeCode_KeyDown", null, new KeyEventArgs(Keys.Return));
                 var row = Assert.Single(((DataTable)Get(main, "card_data")).Rows.Cast<DataRow>());
                 Assert.Equal(new object[] { "代金券", "10.00", "已核销" }, new[] { row["cardType"], row["Fee"], row["state"] });
+                ((Control)Get(main, "txtCodeDataOrderId")).Text = "100001";
+                Call(main, "btnCodeDataRefresh_Click", null, EventArgs.Empty);
+                Assert.Equal("100001", Assert.Single(((DataTable)Get(main, "card_data")).Rows.Cast<DataRow>())["orderId"]);
             });
         }
     }
