@@ -512,6 +512,9 @@ namespace SoldeRix
             // DataPropertyName values, because AutoGenerateColumns is turned off.
             DataTable dt = Config.RunList.Select(p => new { p.Name, p.Sort,p.Timer, type = p.Type == 0 ? "鼠标点击" : "按键操作", Step = p.Step == 1 ? "收款成功之后" : "插件调出之前" }).ToDataTable();
             dgv4Data.DataSource = dt;
+            // Mono's link cells do not take UseColumnTextForLinkValue from the column: the bound rows get it here.
+            foreach (DataGridViewRow r in dgv4Data.Rows)
+                ((DataGridViewLinkCell)r.Cells[colEdit.Index]).UseColumnTextForLinkValue = ((DataGridViewLinkCell)r.Cells[colDelete.Index]).UseColumnTextForLinkValue = true;
             dgv4Data.ClearSelection();
         }
 

@@ -5,6 +5,8 @@
 set -e
 cd "$(dirname "$0")/../.."
 sh stubs/VirtualPrinter/setup.sh || echo "no virtual printer (needs root, cups and cups-pdf)"
+# The host's start-at-boot key (HKLM\...\CurrentVersion\Run), which Mono's registry starts without.
+mkdir -p /etc/mono/registry/LocalMachine/software/microsoft/windows/currentversion/run || echo "no start-at-boot key (needs root)"
 dotnet build -nologo -v q stubs/Middleware/Middleware.csproj
 dotnet build -nologo -v q 001_SoldeRix/SoldeRix.csproj
 port=$(sed -n 's/.*key="portMiddleware" value="\([0-9]*\)".*/\1/p' 001_SoldeRix/bin/Debug/net48/SoldeRix.exe.config)

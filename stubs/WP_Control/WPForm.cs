@@ -13,5 +13,13 @@ namespace WP_Control
                 OnFormClosed(new FormClosedEventArgs(CloseReason.None));
             base.Dispose(disposing);
         }
+
+        /// <summary>Hiding a modal dialog ends its ShowDialog on Windows; Mono keeps it modal, unseen.</summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            if (!value && Modal && DialogResult == DialogResult.None)
+                DialogResult = DialogResult.Cancel;
+        }
     }
 }

@@ -66,9 +66,11 @@ namespace SoldeRix.Tests
                 timer.Start();
             }
 
-            public Cashier Then<T>(Action<T> act) where T : Form
+            public Cashier Then<T>(Action<T> act) where T : Form { return Then(typeof(T), f => act((T)f)); }
+
+            public Cashier Then(Type form, Action<Form> act)
             {
-                steps.Enqueue(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f)));
+                steps.Enqueue(new KeyValuePair<Type, Action<Form>>(form, act));
                 return this;
             }
 
@@ -91,6 +93,15 @@ namespace SoldeRix.Tests
                 if ((int)msg.WParam != 0 && !target.PreProcessMessage(ref msg))
                     typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { msg });
             }
+        }
+
+        /// <summary>A left click in the middle of a grid cell's content.</summary>
+        static void ClickCell(DataGridView grid, int col, int row)
+        {
+            Rectangle cell = grid.GetCellDisplayRectangle(col, row, false), content = grid[col, row].ContentBounds;
+            var e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + content.X + content.Width / 2, cell.Y + content.Y + content.Height / 2, 0);
+            foreach (string name in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                typeof(DataGridView).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { e });
         }
 
         static void Type(Control form, string name, string text) { Find(form, name).Text = text; }
@@ -150,6 +161,19 @@ namespace SoldeRix.Tests
                     Assert.Equal("请填写联系人、电话、公司名称和地址", c.Hints[0]);
                     Assert.StartsWith("申请已提交", c.Hints[1]);
                 });
+        }
+
+        /// <summary>The middleware address window, opened from the login window and closed, gives the login window back.</summary>
+        [Fact]
+        public void ClosedAddressSettingsGiveTheLoginWindowBack()
+        {
+            bool loginEnabled = false;
+            WithMain(c => c
+                .Then<FormLogin>(f => Click(f, "btnSet"))
+                .Then<Settings>(f => Click(f, "btnRefundClose"))
+                .Then<FormLogin>(f => { loginEnabled = f.Enabled; LogIn(f); }),
+                (main, c) => Assert.Equal("收银员甲", main.cashierName));
+            Assert.True(loginEnabled);
         }
 
         /// <summary>Closing the login window ends the program quietly, without running the main window's start-up.</summary>
@@ -300,7 +324,7 @@ namespace SoldeRix.Tests
                 main.CardTypePay(2, 12.5, "134567890123456789");
                 main.CardTypePay(2, 7.5, "134567890123456789");
                 DataRow[] rows = null;
-                c.Then<FormBalanceCenter>(f => { rows = Rows(f); Click(f, "btnPrintTab"); Click(f, "btnClose"); });
+                c.Then<FormBalanceCenter>(f => { rows = Rows(f); PrintTests.AsFirstPrint(); Click(f, "btnPrintTab"); Click(f, "btnClose"); });
                 MiddlewareJobsTests.Call(main, "OpenBalanceCenterForm");
 
                 Assert.Equal(8, rows.Length);
@@ -345,6 +369,36 @@ namespace SoldeRix.Tests
                 MiddlewareJobsTests.Call(main, "OpenDataCenterForm");
             });
             Assert.Equal(new[] { "1/2 6.00 5.00 4.00 3.00 2.00", "2/2 1.00" }, pages);
+        }
+
+        /// <summary>A recorded automation step is renamed through its 修改 link and deleted through its 删除 link; RunList.json follows.</summary>
+        [Fact]
+        public void AutomationStepIsEditedAndDeletedThroughItsLinks()
+        {
+            RunModel.SaveSetting(new List<RunModel> { new RunModel { Name = "打开收银", Step = 1, Type = 1, Sort = 1, Timer = 1, KeysValue = "F8" } });
+            var saved = new List<string>();
+            try
+            {
+                WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+                {
+                    c.Then<FormSet>(f =>
+                    {
+                        Click(f, "img_run");
+                        var grid = (DataGridView)Find(f, "dgv4Data");
+                        ClickCell(grid, 5, 0);
+                        Type(f, "txt4Name", "打开收银2");
+                        Click(f, "btn4Submit");
+                        saved.Add(string.Join(",", RunModel.GetSetting().Select(r => r.Name)));
+                        c.Then(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), m => m.DialogResult = DialogResult.Yes);
+                        ClickCell(grid, 6, 0);
+                        saved.Add(string.Join(",", RunModel.GetSetting().Select(r => r.Name)));
+                        Click(f, "btnClose");
+                    });
+                    MiddlewareJobsTests.Call(main, "btnSet_Click", null, EventArgs.Empty);
+                });
+            }
+            finally { File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RunList.json")); }
+            Assert.Equal(new[] { "打开收银2", "" }, saved);
         }
 
         /// <summary>The settings window saves what was changed into Config.Setting and Setting.json.</summary>
