@@ -24,7 +24,7 @@ namespace SoldeRix
         /// <param name="data">应答（123）：[2]订单号 [5]优惠金额 [6]实收金额</param>
         public void ShowTip(WPForm form, string title, int type, string[] data)
         {
-            base.ShowTip(form, "收款成功，订单号：\r\n" + data[2] + "\r\n优惠 " + data[5] + " 元，实收 " + data[6] + " 元"
+            base.ShowTip(form, "订单号：" + data[2] + "\r\n优惠 " + data[5] + " 元，实收 " + data[6] + " 元"
                 + "\r\n收银员：" + main.cashierName, title, MessageBoxButtons.OK, 1);
         }
     }

@@ -8,7 +8,11 @@ namespace SoldeRix
         [STAThread]
         static void Main()
         {
-            Application.Run(new FormMain());
+            FormMain main = new FormMain();
+            // Mono starts the message loop after the main form's Load and never ends it for an
+            // Application.Exit called there (the login window closed): the program ends at its first idle.
+            Application.Idle += (s, e) => { if (main.IsDisposed) Environment.Exit(0); };
+            Application.Run(main);
         }
     }
 }

@@ -308,7 +308,7 @@ namespace SoldeRix.Tests
                 MiddlewareJobsTests.Call(main, "btnWechatCardPay_Click", null, EventArgs.Empty);
                 DataRow row = Assert.Single(((DataTable)MiddlewareJobsTests.Get(main, "cash_data")).Rows.Cast<DataRow>());
                 Assert.Equal("100.00", row["Fee"]);
-                Assert.Equal("收款成功，订单号：\r\n" + row["orderId"] + "\r\n优惠 20.00 元，实收 100.00 元\r\n收银员：收银员甲", Assert.Single(c.Hints));
+                Assert.Equal("订单号：" + row["orderId"] + "\r\n优惠 20.00 元，实收 100.00 元\r\n收银员：收银员甲", Assert.Single(c.Hints));
             });
         }
 
