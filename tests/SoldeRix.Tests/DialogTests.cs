@@ -292,7 +292,7 @@ namespace SoldeRix.Tests
                 Assert.Contains("FormSuccess", c.Seen);
                 Assert.NotEmpty(orderNo);
                 Assert.Equal(orderNo, barcode);
-                DataRow row = ((DataTable)MiddlewareJobsTests.Get(main, list)).Rows.Cast<DataRow>().Single(r => (string)r["orderId"] == orderId);
+                DataRow row = MiddlewareJobsTests.ListRows(main, list).Single(r => (string)r["orderId"] == orderId);
                 Assert.Equal("支付成功", row["State"]);
             });
         }
@@ -306,7 +306,7 @@ namespace SoldeRix.Tests
                 Type(main, "txtCardPayAccount", "120");
                 Type(main, "txtCardPayCardCode", "100003");
                 MiddlewareJobsTests.Call(main, "btnWechatCardPay_Click", null, EventArgs.Empty);
-                DataRow row = Assert.Single(((DataTable)MiddlewareJobsTests.Get(main, "cash_data")).Rows.Cast<DataRow>());
+                DataRow row = Assert.Single(MiddlewareJobsTests.ListRows(main, "cash_data"));
                 Assert.Equal("100.00", row["Fee"]);
                 Assert.Equal("订单号：" + row["orderId"] + "\r\n优惠 20.00 元，实收 100.00 元\r\n收银员：收银员甲", Assert.Single(c.Hints));
             });

@@ -66,9 +66,12 @@ namespace SoldeRix.Tests
             return ((string[])Call(main, "BarcodePay", 0, Get(main, "txtCombineFee"), Get(main, "txtCombineBarCode"), null, false))[1];
         }
 
+        /// <summary>The rows of one of FormMain's order lists (a DataTable field).</summary>
+        internal static DataRow[] ListRows(FormMain main, string list) { return ((DataTable)Get(main, list)).Rows.Cast<DataRow>().ToArray(); }
+
         static DataRow Combined(FormMain main, string orderId)
         {
-            return ((DataTable)Get(main, "combine_data")).Rows.Cast<DataRow>().Single(r => (string)r["orderId"] == orderId);
+            return ListRows(main, "combine_data").Single(r => (string)r["orderId"] == orderId);
         }
 
         static string Refundable(FormMain main, string orderId) { return main.CardTypePay(21, 0, orderId)[7]; }
@@ -138,7 +141,7 @@ namespace SoldeRix.Tests
                 LogIn(main);
                 foreach (string box in boxes) ((Control)Get(main, box)).Text = "20.00";
                 Call(main, button, null, EventArgs.Empty);
-                var row = Assert.Single(((DataTable)Get(main, list)).Rows.Cast<DataRow>());
+                var row = Assert.Single(ListRows(main, list));
                 Assert.Equal("20.00", row["Fee"]);
                 Assert.Equal("支付成功", row["State"]);
             });
@@ -154,11 +157,11 @@ namespace SoldeRix.Tests
                 LogIn(main);
                 ((Control)Get(main, "txtCardConsumeCode")).Text = "100001";
                 Call(main, "txtCardConsumeCode_KeyDown", null, new KeyEventArgs(Keys.Return));
-                var row = Assert.Single(((DataTable)Get(main, "card_data")).Rows.Cast<DataRow>());
+                var row = Assert.Single(ListRows(main, "card_data"));
                 Assert.Equal(new object[] { "代金券", "10.00", "已核销" }, new[] { row["cardType"], row["Fee"], row["state"] });
                 ((Control)Get(main, "txtCodeDataOrderId")).Text = "100001";
                 Call(main, "btnCodeDataRefresh_Click", null, EventArgs.Empty);
-                Assert.Equal("100001", Assert.Single(((DataTable)Get(main, "card_data")).Rows.Cast<DataRow>())["orderId"]);
+                Assert.Equal("100001", Assert.Single(ListRows(main, "card_data"))["orderId"]);
             });
         }
     }
