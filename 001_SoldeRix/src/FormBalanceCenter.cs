@@ -195,7 +195,7 @@ namespace SoldeRix
             {
                 try
                 {
-                    PrintDocument pd = new PrintDocument();
+                    PrintDocument pd = FormMain.NewPrint();
                     //打印事件
                     pd.PrintPage += new PrintPageEventHandler(PrintPage);
                     // Print() sends straight to the default printer without a dialog. PrintPage

@@ -251,6 +251,20 @@ namespace SoldeRix
             // longer reaches this window until ResetKey runs again.
             HotKeySingleKey.UnregisterHotKey(Handle, hotKey);
         }
+        static PrinterSettings printer;
+
+        /// <summary>A print job for the default printer on its default paper. Mono gives a printer's default paper only to
+        /// the first settings it loads for that printer (later ones get A4), so the paper comes from the settings this
+        /// process loaded first. Windows already hands each job the printer's default paper.</summary>
+        internal static PrintDocument NewPrint()
+        {
+            PrinterSettings first = printer ?? (printer = new PrinterSettings());
+            PrintDocument print = new PrintDocument();
+            if (print.PrinterSettings.PrinterName == first.PrinterName)
+                print.DefaultPageSettings = first.DefaultPageSettings;
+            return print;
+        }
+
         public void PrintReceipt(int payType, string orderId, bool repp = false)
         {
             try
@@ -263,7 +277,7 @@ namespace SoldeRix
                     printType = payType;  
                     // printId counts the print jobs started.
                     printId++;
-                    PrintDocument print = new PrintDocument();
+                    PrintDocument print = NewPrint();
                     print.PrintPage += new PrintPageEventHandler(print_PrintPage);
                     print.Print();
                     }

@@ -313,7 +313,7 @@ namespace SoldeRix.Tests
         }
 
         /// <summary>The shift settlement (today until the window opened) sums the orders per payment method and in all;
-        /// its slip prints whole on the receipt roll.</summary>
+        /// printed after a receipt, as at a shift's end, its slip prints whole on the receipt roll.</summary>
         [Fact]
         public void ShiftSettlementTotalsTheShiftsOrders()
         {
@@ -321,10 +321,10 @@ namespace SoldeRix.Tests
             WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
             {
                 main.CardTypePay(24, 20);
-                main.CardTypePay(2, 12.5, "134567890123456789");
+                main.PrintReceipt(221, main.CardTypePay(2, 12.5, "134567890123456789")[1], true);
                 main.CardTypePay(2, 7.5, "134567890123456789");
                 DataRow[] rows = null;
-                c.Then<FormBalanceCenter>(f => { rows = Rows(f); PrintTests.AsFirstPrint(); Click(f, "btnPrintTab"); Click(f, "btnClose"); });
+                c.Then<FormBalanceCenter>(f => { rows = Rows(f); Click(f, "btnPrintTab"); Click(f, "btnClose"); });
                 MiddlewareJobsTests.Call(main, "OpenBalanceCenterForm");
 
                 Assert.Equal(8, rows.Length);
@@ -332,7 +332,9 @@ namespace SoldeRix.Tests
                 Assert.Equal(new object[] { "现金支付", "20.00", "1" }, new[] { rows[3]["paytype"], rows[3]["sumfee"], rows[3]["countorder"] });
                 Assert.Equal(new object[] { "40.00", "40.00", "3" }, new[] { rows[7]["sumfee"], rows[7]["sumincomefee"], rows[7]["countorder"] });
             });
-            Assert.Contains("免费电话", PrintTests.Printed(start, "综合统计"));
+            string slip = PrintTests.Printed(start, "综合统计");
+            Assert.Contains("打印时间", slip);
+            Assert.Contains("免费电话", slip);
         }
 
         /// <summary>The success window of a payment closes by itself after the set display time.</summary>

@@ -19,6 +19,8 @@ namespace SoldeRix.Tests
             {
                 till.Controls.Add(new Label { Text = "37.25", Font = new Font("DejaVu Sans", 24), ForeColor = Color.Black, AutoSize = true, Location = new Point(10, 8) });
                 till.Show();
+                // Painted on the screen before it is read from there.
+                till.Refresh();
                 Application.DoEvents();
                 Config.Setting = SetModel.GetSetting();
                 Config.Setting.AutoDiscern = true;

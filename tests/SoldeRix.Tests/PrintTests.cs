@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using Xunit;
 
@@ -31,16 +30,6 @@ namespace SoldeRix.Tests
             });
             string text = Printed(start, orderId);
             Assert.DoesNotContain(earlier, text);
-        }
-
-        /// <summary>
-        /// Mono gives the printer's default paper (here the receipt roll) only to a process's first print job and A4 to
-        /// the later ones: this forgets the printers it has loaded, so the next job prints as the first of a session.
-        /// </summary>
-        internal static void AsFirstPrint()
-        {
-            var services = typeof(System.Drawing.Printing.PrinterSettings).Assembly.GetType("System.Drawing.Printing.PrintingServicesUnix");
-            ((System.Collections.Hashtable)services.GetField("installed_printers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Clear();
         }
 
         /// <summary>The text of the first PDF printed since start that holds the given text.</summary>
