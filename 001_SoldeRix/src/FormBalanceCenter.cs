@@ -114,9 +114,8 @@ namespace SoldeRix
                     Log.Info(result);
                     string[] sss = result.Split(new string[] { "][" }, StringSplitOptions.None);
                     string strTable = sss[0];
-                    // An empty first segment means the server answered with no rows. The grid then
-                    // keeps whatever DataSource it had before, while dt is already the new empty
-                    // table.
+                    // An empty first segment means the server answered with no rows. The grid is
+                    // then bound to the new empty dt, so no earlier rows remain on screen.
                     if (!string.IsNullOrEmpty(strTable))
                     {
                         foreach (var item in result.Split(new string[] { "][" }, StringSplitOptions.None))
@@ -136,7 +135,10 @@ namespace SoldeRix
                         dgvData.ClearSelection();
                     }
                     else
+                    {
+                        dgvData.DataSource = dt;
                         Log.Info("传递成功，但没有值 strTable=" + strTable);
+                    }
                 }
             }
             catch (Exception ex)
