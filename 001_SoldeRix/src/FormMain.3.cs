@@ -13,6 +13,8 @@ namespace SoldeRix
 {
     public partial class FormMain : WPForm
     {
+        private readonly object printLock = new object();
+
         #region 初始化右侧小屏幕
         private void InitRight()
         {
@@ -200,16 +202,14 @@ namespace SoldeRix
             // parse falls back to Keys.A.
             var key1 = TypeParse.ToEnum<Keys>(Setting.ShortKeyValue.Substring(Setting.ShortKeyValue.LastIndexOf("+") + 1),Keys.A);
             HotKeySingleKey.KeyModifiers k1 = HotKeySingleKey.KeyModifiers.None;
-            // Only one modifier is registered, with Ctrl taking precedence over Alt and Alt over
-            // Shift. "Ctrl+Alt+X" therefore registers as Ctrl+X.
+            // Every modifier named in the setting is combined, so "Ctrl+Alt+X" registers as
+            // Ctrl+Alt+X.
             if (key.Contains("Ctrl"))
-                k1 = HotKeySingleKey.KeyModifiers.Ctrl;
-            else if (key.Contains("Alt"))
-                k1 = HotKeySingleKey.KeyModifiers.Alt;
-            else if (key.Contains("Shift"))
-                k1 = HotKeySingleKey.KeyModifiers.Shift;
-            else
-                k1 = HotKeySingleKey.KeyModifiers.None;
+                k1 |= HotKeySingleKey.KeyModifiers.Ctrl;
+            if (key.Contains("Alt"))
+                k1 |= HotKeySingleKey.KeyModifiers.Alt;
+            if (key.Contains("Shift"))
+                k1 |= HotKeySingleKey.KeyModifiers.Shift;
 
             HotKeySingleKey.RegisterHotKey(Handle, hotKey, k1, (int)key1);
 
@@ -269,7 +269,7 @@ namespace SoldeRix
         {
             try
             {
-                lock (printOrderId)
+                lock (printLock)
                 {
                     // The order and pay type are stored in fields because the PrintPage event
                     // arguments carry no order data.
