@@ -989,9 +989,8 @@ namespace SoldeRix
                             disFee = 0;
                         }
                         // Whatever the DISCOUNT and CASH branches above stored in disFee, this
-                        // line replaces it with ResultStr[1] parsed to two places; for a coupon
-                        // reply of "CASH" or "DISCOUNT" that parse gets the fallback value 0.
-                        disFee = TypeParse.ToDecimal(ResultStr[1], 2, 0);
+                        // line rounds it to two places.
+                        disFee = Math.Round(disFee, 2);
                         txtCardPayBarCode.Select();
                     }
                     else
