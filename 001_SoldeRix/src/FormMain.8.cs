@@ -388,55 +388,54 @@ namespace SoldeRix
 
         private void txtCardConsumeCode_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Every amount-entry box below routes its KeyPress and TextChanged to AmountKeyPress
-            // and AmountTextChanged with txtCardConsumeAccount as the target, whichever box raised
-            // the event.
-            AmountKeyPress(this.txtCardConsumeAccount, e);
+            // Each entry box below routes its KeyPress and TextChanged to AmountKeyPress and
+            // AmountTextChanged with itself as the target.
+            AmountKeyPress(this.txtCardConsumeCode, e);
         }
 
         private void txtCardConsumeCode_TextChanged(object sender, EventArgs e)
         {
-            AmountTextChanged(this.txtCardConsumeAccount);
+            AmountTextChanged(this.txtCardConsumeCode);
         }
 
         private void txtPointCostNo_TextChanged(object sender, EventArgs e)
         {
-            AmountTextChanged(this.txtCardConsumeAccount);
+            AmountTextChanged(this.txtPointCostNo);
         }
 
         private void txtPointCostNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            AmountKeyPress(this.txtCardConsumeAccount, e);
+            AmountKeyPress(this.txtPointCostNo, e);
         }
 
         private void txtPointRcgNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            AmountKeyPress(this.txtCardConsumeAccount, e);
+            AmountKeyPress(this.txtPointRcgNo, e);
         }
 
         private void txtPointRcgNo_TextChanged(object sender, EventArgs e)
         {
-            AmountTextChanged(this.txtCardConsumeAccount);
+            AmountTextChanged(this.txtPointRcgNo);
         }
 
         private void txtVipCostNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            AmountKeyPress(this.txtCardConsumeAccount, e);
+            AmountKeyPress(this.txtVipCostNo, e);
         }
 
         private void txtVipCostNo_TextChanged(object sender, EventArgs e)
         {
-            AmountTextChanged(this.txtCardConsumeAccount);
+            AmountTextChanged(this.txtVipCostNo);
         }
 
         private void txtVipRcgtNo_KeyPress(object sender, KeyPressEventArgs e)
         {
-            AmountKeyPress(this.txtCardConsumeAccount, e);
+            AmountKeyPress(this.txtVipRcgtNo, e);
         }
 
         private void txtVipRcgtNo_TextChanged(object sender, EventArgs e)
         {
-            AmountTextChanged(this.txtCardConsumeAccount);
+            AmountTextChanged(this.txtVipRcgtNo);
         }
 
         private void myTime_Tick(object sender, EventArgs e)

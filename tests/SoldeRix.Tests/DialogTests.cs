@@ -187,15 +187,21 @@ namespace SoldeRix.Tests
             });
         }
 
-        /// <summary>The main window's shortcut keys work whatever has the focus, and amounts are still typed into the focused box.</summary>
+        /// <summary>The main window's shortcut keys work whatever has the focus, and amounts and card numbers are still
+        /// typed into the focused box, whatever another box holds.</summary>
         [Fact]
         public void ShortcutKeysReachTheMainWindow()
         {
             WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
             {
+                Action<Control, string> typeKeys = (box, text) => { foreach (char ch in text) Press(box, (Keys)char.ToUpper(ch == '.' ? (char)Keys.OemPeriod : ch), ch); };
                 var fee = Find(main, "txtCombineFee");
-                foreach (char ch in "12.34") Press(fee, (Keys)char.ToUpper(ch == '.' ? (char)Keys.OemPeriod : ch), ch);
+                typeKeys(fee, "12.34");
                 Assert.Equal("12.34", fee.Text);
+                typeKeys(Find(main, "txtCardConsumeAccount"), "12.34");
+                var card = Find(main, "txtPointCostNo");
+                typeKeys(card, "8800001");
+                Assert.Equal("8800001", card.Text);
                 Press(fee, Keys.F4);
                 Assert.Equal(3, ((WP_Control.WPToolBar)Find(main, "toolBar")).SelectIndex);
                 Press(fee, Keys.E, 'e');
