@@ -85,8 +85,10 @@ namespace SoldeRix
         //关闭 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            if (MessageBox.Show(this, "本次交易尚未支付成功，确认关闭吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
+            if (MessageBox.Show(this, "本次交易尚未支付成功，确认关闭吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes
+                && DialogResult != DialogResult.OK)
             {
+                timerInfo.Enabled = false;
                 // Abort, not Cancel, tells the caller the cashier gave up on an unpaid order.
                 DialogResult = DialogResult.Abort;
             }

@@ -56,7 +56,7 @@ namespace SoldeRix.Tests
                         Hints.Add(Find(top, "labContent").Text);
                         top.BeginInvoke(new Action(() => Click(top, "btnOk")));
                     }
-                    else if (!(top is FormMain || top is FormLogin || top is FormRefund || top is FormHint || top is FormQrcode || steps.Any(p => p.Key == top.GetType())) && handled.Add(top))
+                    else if (!(top is FormMain || top is FormLogin || top is FormRefund || top is FormHint || top is FormQrcode || steps.Any(p => p.Key == top.GetType()) || busy && top == last) && handled.Add(top))
                     {
                         // The receipt; anything else (an error box) is noted and closed too. A QR code waits to be paid.
                         Seen.Add(top.GetType().Name);
@@ -269,6 +269,8 @@ namespace SoldeRix.Tests
             Assert.InRange(DateTime.Parse(time), DateTime.Now.AddMinutes(-1), DateTime.Now);
         }
 
+        static readonly Type MessageBoxForm = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+
         static DataRow[] Rows(Form form) { return ((DataTable)((DataGridView)Find(form, "dgvData")).DataSource).Rows.Cast<DataRow>().ToArray(); }
 
         /// <summary>A wallet QR tab, picked by its caption: FormQrcode shows the code the server issued for the order and
@@ -300,6 +302,26 @@ namespace SoldeRix.Tests
                 Assert.Equal(orderNo, barcode);
                 DataRow row = MiddlewareJobsTests.ListRows(main, list).Single(r => (string)r["orderId"] == orderId);
                 Assert.Equal("支付成功", row["State"]);
+            });
+        }
+
+        /// <summary>A QR code paid while the cashier is asked whether to close it unpaid: a yes still ends in the success window.</summary>
+        [Fact]
+        public void QrCodePaidWhileCloseIsAskedEndsInSuccess()
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                Form qr = null;
+                c.Then<FormQrcode>(f => { qr = f; Click(f, "btnClose"); }).Then(MessageBoxForm, m =>
+                {
+                    while (qr.DialogResult != DialogResult.OK) Application.DoEvents();
+                    m.DialogResult = DialogResult.Yes;
+                });
+                MiddlewareJobsTests.Call(main, "tabpWxQrCode_Click", null, EventArgs.Empty);
+                Type(main, "txtQrcodeAccountWx", "12.50");
+                MiddlewareJobsTests.Call(main, "btnWechatQrCode_Click", null, EventArgs.Empty);
+
+                Assert.Contains("FormSuccess", c.Seen);
             });
         }
 
