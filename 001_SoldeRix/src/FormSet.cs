@@ -637,6 +637,12 @@ namespace SoldeRix
                         MessageBox.Show("操作名称重复");
                         return;
                     }
+                    if (currentArea.Width == 0 && rb4_type1.Checked)
+                    {
+                        btn4MouseArea.Focus();
+                        MessageBox.Show("请先设置区域");
+                        return;
+                    }
                     // currentName follows the new name so that a second save of the same edit
                     // still finds the entry after a rename.
                     currentName = model.Name = txt4Name.Text.Trim();

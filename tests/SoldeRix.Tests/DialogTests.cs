@@ -419,7 +419,12 @@ namespace SoldeRix.Tests
                         Type(f, "txt4Name", "打开收银2");
                         Click(f, "btn4Submit");
                         saved.Add(string.Join(",", RunModel.GetSetting().Select(r => r.Name)));
-                        c.Then(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), m => m.DialogResult = DialogResult.Yes);
+                        // Turned into a mouse click, the step is not saved until an area is set.
+                        ((RadioButton)Find(f, "rb4_type1")).Checked = true;
+                        c.Then(MessageBoxForm, m => m.DialogResult = DialogResult.OK);
+                        Click(f, "btn4Submit");
+                        saved.Add(string.Join(",", RunModel.GetSetting().Select(r => r.Name + ":" + r.Type)));
+                        c.Then(MessageBoxForm, m => m.DialogResult = DialogResult.Yes);
                         ClickCell(grid, 6, 0);
                         saved.Add(string.Join(",", RunModel.GetSetting().Select(r => r.Name)));
                         Click(f, "btnClose");
@@ -428,7 +433,7 @@ namespace SoldeRix.Tests
                 });
             }
             finally { File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RunList.json")); }
-            Assert.Equal(new[] { "打开收银2", "" }, saved);
+            Assert.Equal(new[] { "打开收银2", "打开收银2:1", "" }, saved);
         }
 
         /// <summary>The settings window saves what was changed into Config.Setting and Setting.json.</summary>
