@@ -200,7 +200,7 @@ namespace ALRITRA.ClassLibrary
             // The request body nests as {"business":{"base_info":{...}}}.
             Newtonsoft.Json.Linq.JObject jsonObject2 = new Newtonsoft.Json.Linq.JObject(
                 new Newtonsoft.Json.Linq.JProperty("business", jsonObjectB));
-            string url = string.Format("http://api.weixin.qq.com/cgi-bin/poi/addpoi?access_token={0}", access_token);
+            string url = string.Format("https://api.weixin.qq.com/cgi-bin/poi/addpoi?access_token={0}", access_token);
             Log.Info("创建微信门店，数据提交" + jsonObject2.ToString());
             string backvalue = NetHelper.CreatePostHttpResult(url, jsonObject2.ToString());
             Log.Info("创建微信门店，数据返回" + backvalue);
