@@ -279,8 +279,8 @@ namespace SiteCommon
                 ImageServiceSoapClient imageClient = new ImageServiceSoapClient();
                 byte[] datas = null;
 
-                // Disposing the reader also closes the posted file's input stream.
-                using (BinaryReader br = new BinaryReader(fileImg.InputStream))
+                // The reader leaves the posted file's input stream open when it is disposed.
+                using (BinaryReader br = new BinaryReader(fileImg.InputStream, System.Text.Encoding.UTF8, true))
                 {
                     datas = br.ReadBytes(fileImg.ContentLength);
                 }
@@ -555,12 +555,12 @@ namespace SiteCommon
 
 
                     String remoteAgent = System.Web.HttpContext.Current.Request.ServerVariables["http_user_agent"].ToLower();
-                    // Browsers other than Firefox receive a UTF-8 URL-encoded name with ".csv"
+                    // Browsers other than Firefox receive a UTF-8 URL-encoded name with ".xls"
                     // added. Firefox receives the raw name with no extension. The content is
                     // always the .xls bytes either way.
                     if (remoteAgent.IndexOf("firefox") == -1)
                     {
-                        strFileName = System.Web.HttpUtility.UrlEncode(strFileName, System.Text.Encoding.UTF8) + ".csv";
+                        strFileName = System.Web.HttpUtility.UrlEncode(strFileName, System.Text.Encoding.UTF8) + ".xls";
                     }
 
 
