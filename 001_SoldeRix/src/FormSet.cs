@@ -409,14 +409,13 @@ namespace SoldeRix
                 }
                 if (e.Alt)
                 {
-                    // Each modifier check overwrites rather than appends, so only one modifier is
-                    // kept and Shift wins over Alt, which wins over Ctrl. For example, Ctrl+Alt+F2
-                    // is recorded as "Alt+F2".
-                    keyS = "Alt+";
+                    // Each modifier held is appended, so Ctrl+Alt+F2 is recorded as
+                    // "Ctrl+Alt+F2".
+                    keyS += "Alt+";
                 }
                 if (e.Shift)
                 {
-                    keyS = "Shift+";
+                    keyS += "Shift+";
                 }
                 String keyStr = e.KeyCode.ToString();
                 // When the pressed key is itself a modifier, the text ends with "+";
