@@ -27,10 +27,9 @@ namespace SoldeRix
         {
             try 
             {
-                // Locking on printOrderId stops two print jobs for the same order string from
-                // drawing at once. Reassigning the field while a job runs changes which object
-                // later callers lock on.
-                lock (printOrderId)
+                // printLock, which PrintReceipt also holds, stops two print jobs from drawing at
+                // once.
+                lock (printLock)
                 {
                     string[] bak = null;
                     try
