@@ -8,11 +8,11 @@ sh stubs/VirtualPrinter/setup.sh || echo "no virtual printer (needs root, cups a
 # The host's start-at-boot key (HKLM\...\CurrentVersion\Run), which Mono's registry starts without.
 mkdir -p /etc/mono/registry/LocalMachine/software/microsoft/windows/currentversion/run || echo "no start-at-boot key (needs root)"
 dotnet build -nologo -v q stubs/Middleware/Middleware.csproj
-dotnet build -nologo -v q 001_SoldeRix/SoldeRix.csproj
-port=$(sed -n 's/.*key="portMiddleware" value="\([0-9]*\)".*/\1/p' 001_SoldeRix/bin/Debug/net48/SoldeRix.exe.config)
+dotnet build -nologo -v q SoldeRix/SoldeRix.csproj
+port=$(sed -n 's/.*key="portMiddleware" value="\([0-9]*\)".*/\1/p' SoldeRix/bin/Debug/net48/SoldeRix.exe.config)
 mono stubs/Middleware/bin/Debug/net48/Middleware.exe "${port:-9100}" &
 server=$!
 trap 'kill $server' EXIT
-cd 001_SoldeRix/bin/Debug/net48
+cd SoldeRix/bin/Debug/net48
 export MONO_IOMAP=all FONTCONFIG_FILE="$PWD/../../../../stubs/WindowsFonts/fonts.conf"
 if [ -n "$DISPLAY" ]; then mono SoldeRix.exe; else xvfb-run -a -s "-screen 0 1280x1024x24" mono SoldeRix.exe; fi
