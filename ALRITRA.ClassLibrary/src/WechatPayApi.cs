@@ -41,8 +41,7 @@ namespace ALRITRA.ClassLibrary
             paramMap.Add("bill_date", TypeParse.To_String(bill_date));//是
             // 32 is the nonce length. The nonce differs on each call, so two requests for the same
             // date carry different signs.
-            string randomcode = new RandomHelper().GetRandomString(32, 7);
-            paramMap.Add("nonce_str", randomcode);//是
+            paramMap.Add("nonce_str", new RandomHelper().GetRandomString(32, 7));//是
             paramMap.Add("bill_type", bill_type);//否
             // Optional fields are added only when non-empty, so an empty string leaves them out of
             // both the request and the sign. Callers pass "" rather than null, since Length is
@@ -74,8 +73,7 @@ namespace ALRITRA.ClassLibrary
             {
                 // Each value is wrapped in CDATA, so characters such as < or & in a value need no
                 // escaping.
-                XElement result = new XElement(item.Key, new XCData(item.Value));
-                element.Add(result);
+                element.Add(new XElement(item.Key, new XCData(item.Value)));
             }
             xml.Add(element);
             string url = "https://api.mch.weixin.qq.com/pay/downloadbill";
@@ -132,8 +130,7 @@ namespace ALRITRA.ClassLibrary
                             titles = strs;
                             for (int j = 0; j < strs.Length; j++)
                             {
-                                String value = strs[j];
-                                dt.Columns.Add(value);
+                                dt.Columns.Add(strs[j]);
                             }
                         }
                     }
@@ -153,8 +150,7 @@ namespace ALRITRA.ClassLibrary
                         // leaves the remaining cells as DBNull.
                         for (int j = 0; j < strs.Length; j++)
                         {
-                            String value = strs[j];
-                            newRow[j] = value;
+                            newRow[j] = strs[j];
                         }
                         dt.Rows.Add(newRow);
                     }
@@ -183,8 +179,7 @@ namespace ALRITRA.ClassLibrary
             jsonObject["telephone"] = poi.telephone;
             // poi.categories must hold JSON array text, for example ["美食,小吃"]. Object text makes
             // this cast throw InvalidCastException before anything is sent.
-            Newtonsoft.Json.Linq.JArray categoryies = (Newtonsoft.Json.Linq.JArray)Newtonsoft.Json.JsonConvert.DeserializeObject(poi.categories);
-            jsonObject["categories"] = categoryies;
+            jsonObject["categories"] = (Newtonsoft.Json.Linq.JArray)Newtonsoft.Json.JsonConvert.DeserializeObject(poi.categories);
             jsonObject["offset_type"] = poi.offset_type;
             jsonObject["longitude"] = poi.longitude;
             jsonObject["latitude"] = poi.latitude;
@@ -194,19 +189,19 @@ namespace ALRITRA.ClassLibrary
             jsonObject["introduction"] = poi.introduction;
             jsonObject["recommend"] = poi.recommend;
 
-            Newtonsoft.Json.Linq.JObject jsonObjectB = new Newtonsoft.Json.Linq.JObject();
-            jsonObjectB["base_info"] = jsonObject;
+            Newtonsoft.Json.Linq.JObject business = new Newtonsoft.Json.Linq.JObject();
+            business["base_info"] = jsonObject;
 
             // The request body nests as {"business":{"base_info":{...}}}.
-            Newtonsoft.Json.Linq.JObject jsonObject2 = new Newtonsoft.Json.Linq.JObject(
-                new Newtonsoft.Json.Linq.JProperty("business", jsonObjectB));
+            Newtonsoft.Json.Linq.JObject body = new Newtonsoft.Json.Linq.JObject(
+                new Newtonsoft.Json.Linq.JProperty("business", business));
             string url = string.Format("https://api.weixin.qq.com/cgi-bin/poi/addpoi?access_token={0}", access_token);
-            Log.Info("创建微信门店，数据提交" + jsonObject2.ToString());
-            string backvalue = NetHelper.CreatePostHttpResult(url, jsonObject2.ToString());
+            Log.Info("创建微信门店，数据提交" + body.ToString());
+            string backvalue = NetHelper.CreatePostHttpResult(url, body.ToString());
             Log.Info("创建微信门店，数据返回" + backvalue);
-            Newtonsoft.Json.Linq.JObject jsonObjects = Newtonsoft.Json.Linq.JObject.Parse(backvalue);
-            errcode = TypeParse.To_String(jsonObjects["errcode"]);
-            errmsg = TypeParse.To_String(jsonObjects["errmsg"]);
+            Newtonsoft.Json.Linq.JObject reply = Newtonsoft.Json.Linq.JObject.Parse(backvalue);
+            errcode = TypeParse.To_String(reply["errcode"]);
+            errmsg = TypeParse.To_String(reply["errmsg"]);
         }
 
         public static PoiInfo GetPoiInfo(string access_token, string poi_id)

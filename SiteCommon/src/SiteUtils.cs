@@ -71,10 +71,8 @@ namespace SiteCommon
         {
 
             // The path is resolved on the image service's machine, not on this web server.
-            List<string> files = null;
             ImageServiceSoapClient imageClient = new ImageServiceSoapClient();
-            files = imageClient.GetFiles(path);
-            return files;
+            return imageClient.GetFiles(path);
         }
 
         #region 上传文件
@@ -126,15 +124,13 @@ namespace SiteCommon
                 // The service reply is read as "host|name,...": the host comes before the first
                 // '|' and the stored file name is the first comma-separated item after the last
                 // '|'. If there is no '|', First and Last are the same whole string.
-                string host1 = result.Split('|').First();
-                string array = (result.Split('|').Last());
-
-                string[] arrays = array.Split(',');
+                string host = result.Split('|').First();
+                string[] fileNames = result.Split('|').Last().Split(',');
 
                 // The URL is rebuilt from the host, user id and current month folder rather than
                 // taken from the reply, so it assumes the service stored the file under that same
                 // folder.
-                fileName = "http://" + host1 + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + arrays[0];
+                fileName = "http://" + host + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + fileNames[0];
                 return 1;
             }
             return -4;
@@ -212,12 +208,10 @@ namespace SiteCommon
 
                 // Same reply layout as the sized overload: host before '|', file name first in the
                 // comma list after it.
-                string host1 = result.Split('|').First();
-                string array = (result.Split('|').Last());
+                string host = result.Split('|').First();
+                string[] fileNames = result.Split('|').Last().Split(',');
 
-                string[] arrays = array.Split(',');
-
-                fileName = "http://" + host1 + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + arrays[0];
+                fileName = "http://" + host + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + fileNames[0];
                 return 1;
             }
             return -4;
@@ -243,12 +237,10 @@ namespace SiteCommon
 
             // Same reply layout as the other service uploads: host before '|', file name first in
             // the comma list after it.
-            string host1 = result.Split('|').First();
-            string array = (result.Split('|').Last());
+            string host = result.Split('|').First();
+            string[] fileNames = result.Split('|').Last().Split(',');
 
-            string[] arrays = array.Split(',');
-
-            fileName = "http://" + host1 + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + arrays[0];
+            fileName = "http://" + host + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + fileNames[0];
             return 1;
         }
 
@@ -306,12 +298,10 @@ namespace SiteCommon
 
                 // Same reply layout as the other service uploads: host before '|', file name first
                 // in the comma list after it.
-                string host1 = result.Split('|').First();
-                string array = (result.Split('|').Last());
+                string host = result.Split('|').First();
+                string[] fileNames = result.Split('|').Last().Split(',');
 
-                string[] arrays = array.Split(',');
-
-                fileName = "http://" + host1 + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + arrays[0];
+                fileName = "http://" + host + "/UpLoadFile/" + userid + "/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/" + fileNames[0];
                 return 1;
             }
             return -4;
@@ -479,10 +469,10 @@ namespace SiteCommon
 
 
         /// <summary>
-        /// 下载excle(CreateSheetRow,CreateSheetCell)
+        /// 下载Excel(CreateRow,CreateCell)
         /// </summary>
-        /// <param name="dt">excle数据</param>
-        /// <param name="strFileName">excle文件名</param>
+        /// <param name="dt">Excel数据</param>
+        /// <param name="strFileName">Excel文件名</param>
         /// <param name="ColumnName">列标题</param>
         public static void WriteExcel(DataTable dt, string strFileName, string[] ColumnName)
         {
@@ -511,7 +501,7 @@ namespace SiteCommon
                 {
                     return;
                 }
-                //创建excle操作对象
+                //创建Excel操作对象
 
                 NPOI.HSSF.UserModel.HSSFWorkbook workbook = new NPOI.HSSF.UserModel.HSSFWorkbook();
 
@@ -614,7 +604,7 @@ namespace SiteCommon
             //表头列数 
             for (int j = 0; j < (sheet.GetRow(0)).LastCellNum; j++)
             {
-                dt.Columns.Add(Convert.ToChar(((int)'A') + j).ToString());
+                dt.Columns.Add(Convert.ToChar('A' + j).ToString());
             }
             while (rows.MoveNext())
             {
@@ -632,7 +622,7 @@ namespace SiteCommon
                         // and dates are not typed.
                         dr[i] = null;
                     }
-                    else { dr[i] = (object)(cell.ToString()); }
+                    else { dr[i] = cell.ToString(); }
                 }
                 dt.Rows.Add(dr);
             }
@@ -662,12 +652,10 @@ namespace SiteCommon
                     return "";
                 }
 
-                string ovName = fileImg.Value;
                 // The extension comes from the name the client posted and is lower-cased to match
                 // the list.
-                string EName = Path.GetExtension(ovName).ToLower();
-                string strType = "*.mp3";
-                if (!IsAllowedExtension(strType, EName))
+                string EName = Path.GetExtension(fileImg.Value).ToLower();
+                if (!IsAllowedExtension("*.mp3", EName))
                 {
                     MsgUtils.AlertPageMsg("文件格式必须为mp3");
                     return "";
@@ -705,24 +693,21 @@ namespace SiteCommon
         /// <returns></returns>
         public static int UploadMp3(System.Web.HttpPostedFile fileImg, int _SiteID, ref string filename)
         {
-            int save = 0;
             if (fileImg.ContentLength > 0)
             {
                 if (fileImg.ContentLength > 3145728)//大于3M，不让上传
                 {
-                    return save = -4;
+                    return -4;
                 }
 
-                string ovName = fileImg.FileName;
-                string EName = Path.GetExtension(ovName).ToLower();
+                string EName = Path.GetExtension(fileImg.FileName).ToLower();
 
-                string strType = "*.mp3";
-                if (!IsAllowedExtension(strType, EName))//后缀名不正确
+                if (!IsAllowedExtension("*.mp3", EName))//后缀名不正确
                 {
-                    return save = -5;
+                    return -5;
                 }
 
-                string fileName = DateTime.Now.ToString("yyyyMMddHHmmssffffff");
+                string baseName = DateTime.Now.ToString("yyyyMMddHHmmssffffff");
                 string saveFilePath = "UploadFile/" + _SiteID + "/ueditor/audio/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/";
 
                 if (!Directory.Exists(System.Web.HttpContext.Current.Request.PhysicalApplicationPath + "/" + saveFilePath))
@@ -732,10 +717,10 @@ namespace SiteCommon
 
                 // The public URL uses Constants.Current_DOMAIN, while the file is always written
                 // under the site's own physical root, not IMGPATH.
-                filename = Constants.Current_DOMAIN + "/" + saveFilePath + fileName + EName;
-                fileImg.SaveAs(System.Web.HttpContext.Current.Request.PhysicalApplicationPath + saveFilePath + fileName + EName);
+                filename = Constants.Current_DOMAIN + "/" + saveFilePath + baseName + EName;
+                fileImg.SaveAs(System.Web.HttpContext.Current.Request.PhysicalApplicationPath + saveFilePath + baseName + EName);
             }
-            return save;
+            return 0;
         }
 
         /// <summary>
@@ -745,25 +730,23 @@ namespace SiteCommon
         /// <returns></returns>
         public static int Uploadaudio(System.Web.HttpPostedFile fileImg, int _SiteID, ref string filename)
         {
-            int save = 0;
             if (fileImg.ContentLength > 0)
             {
                 if (fileImg.ContentLength > 209715200)//大于200M，不让上传
                 {
-                    return save = -4;
+                    return -4;
                 }
 
-                string ovName = fileImg.FileName;
-                string EName = Path.GetExtension(ovName).ToLower();
+                string EName = Path.GetExtension(fileImg.FileName).ToLower();
 
                 // After splitting and trimming, this list yields ".mp4", ".wmv" and ".mp3".
                 string strType = "*.mp4;*.wmv.*.mp3";
                 if (!IsAllowedExtension(strType, EName))//后缀名不正确
                 {
-                    return save = -5;
+                    return -5;
                 }
 
-                string fileName = DateTime.Now.ToString("yyyyMMddHHmmssffffff");
+                string baseName = DateTime.Now.ToString("yyyyMMddHHmmssffffff");
                 string saveFilePath = "UploadFile/" + _SiteID + "/ueditor/audio/" + MsgUtils.GetFolder_Y_M_ByDataTime() + "/";
 
                 if (!Directory.Exists(System.Web.HttpContext.Current.Request.PhysicalApplicationPath + "/" + saveFilePath))
@@ -771,10 +754,10 @@ namespace SiteCommon
                     Directory.CreateDirectory(System.Web.HttpContext.Current.Request.PhysicalApplicationPath + "/" + saveFilePath);
                 }
 
-                filename = Constants.Current_DOMAIN + "/" + saveFilePath + fileName + EName;
-                fileImg.SaveAs(System.Web.HttpContext.Current.Request.PhysicalApplicationPath + saveFilePath + fileName + EName);
+                filename = Constants.Current_DOMAIN + "/" + saveFilePath + baseName + EName;
+                fileImg.SaveAs(System.Web.HttpContext.Current.Request.PhysicalApplicationPath + saveFilePath + baseName + EName);
             }
-            return save;
+            return 0;
         }
 
         /// <summary>
