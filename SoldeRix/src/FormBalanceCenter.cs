@@ -89,13 +89,13 @@ namespace SoldeRix
                     MessageBox.Show("开始时间不能大于结束时间，请重新选择查询时间！");
                     return;
                 }
-                SocketHelper.SendData(socket, key, code, deviceId, cashId, 1000, 4, fromtime, totime);
+                SocketHelper.SendData(socket, key, code, deviceId, cashId, ServiceType.kPosGetpaylist, 4, fromtime, totime);
 
-                string[] b = SocketHelper.ReceiveData(socket, true);
-                AooFu.Tools.Log.Error(string.Join(",", b));
+                string[] reply = SocketHelper.ReceiveData(socket, true);
+                AooFu.Tools.Log.Error(string.Join(",", reply));
                 // A status of "0" means success. Any other status is ignored without a message to
                 // the user.
-                if (b[0] == "0")
+                if (reply[0] == "0")
                 {
                     // The table is rebuilt on every successful query, so the slip always prints
                     // the most recent result.
@@ -107,29 +107,27 @@ namespace SoldeRix
                     dt.Columns.Add("sumincomefee");
                     dt.Columns.Add("countorder");
                     dt.Columns.Add("countrefundorder");
-                    // b[1] arrives as "{[f1,...,f6][f1,...,f6]...]}". Removing "{[" and splitting
+                    // reply[1] arrives as "{[f1,...,f6][f1,...,f6]...]}". Removing "{[" and splitting
                     // on "][" yields one segment per payment type. For example,
                     // "{[a,1,0,1,2,0][b,3,0,3,1,0]}" gives "a,1,0,1,2,0" and "b,3,0,3,1,0]}".
-                    var result = b[1].Replace("{[", "");
+                    var result = reply[1].Replace("{[", "");
                     Log.Info(result);
-                    string[] sss = result.Split(new string[] { "][" }, StringSplitOptions.None);
-                    string strTable = sss[0];
+                    string[] segments = result.Split(new string[] { "][" }, StringSplitOptions.None);
+                    string strTable = segments[0];
                     // An empty first segment means the server answered with no rows. The grid is
                     // then bound to the new empty dt, so no earlier rows remain on screen.
                     if (!string.IsNullOrEmpty(strTable))
                     {
                         foreach (var item in result.Split(new string[] { "][" }, StringSplitOptions.None))
                         {
-                            var temp = item;
                             // Only the last segment carries the closing "]}". It is stripped here
                             // so the final field of the last row stays clean.
-                            temp = temp.Replace("]}", "");
-                            Log.Error(temp);
+                            var row = item.Replace("]}", "");
+                            Log.Error(row);
                             // The six comma fields map by position to the six columns added above.
                             // A segment with more than six fields makes Rows.Add throw, which
                             // lands in the outer catch.
-                            var str = temp.Split(',');
-                            dt.Rows.Add(str);
+                            dt.Rows.Add(row.Split(','));
                         }
                         dgvData.DataSource = dt;
                         dgvData.ClearSelection();
@@ -225,42 +223,42 @@ namespace SoldeRix
                     Font fontTitle = new Font("微软雅黑", 10, FontStyle.Bold);
 
                     Font fontContent = new Font("微软雅黑", 9, FontStyle.Regular);
-                    StringFormat sfHosType = new StringFormat();
-                    sfHosType.Alignment = StringAlignment.Center;
-                    sfHosType.LineAlignment = StringAlignment.Center;
+                    StringFormat sfCenter = new StringFormat();
+                    sfCenter.Alignment = StringAlignment.Center;
+                    sfCenter.LineAlignment = StringAlignment.Center;
 
-                    Brush bush = SystemBrushes.ControlText;
+                    Brush brush = SystemBrushes.ControlText;
 
                     // total is the running vertical offset in page units. Each "total +=" both
                     // advances the cursor and supplies the y value for the item drawn at that
                     // position.
-                    int totalWitdh = e.PageBounds.Width;
+                    int pageWidth = e.PageBounds.Width;
                     int total = 0;
                     int length = 0;
                     int length2 = 0;
 
                     //交易订单情况
-                    g.DrawString("结算单", fontTitle, bush, new Rectangle(0, total += 10, totalWitdh - 20, 20), sfHosType);
+                    g.DrawString("结算单", fontTitle, brush, new Rectangle(0, total += 10, pageWidth - 20, 20), sfCenter);
                     StringFormat sf = new StringFormat();
                     g.DrawString("结算日期", fontTitle, Brushes.Black, 0, total += 35);
                     g.DrawString(string.Format("{0}", fromTime.Text), fontContent, Brushes.Black, 0, total += 20);
                     g.DrawString(string.Format("至", fromTime.Text, toTime.Text), fontContent, Brushes.Black, 0, total += 20);
                     g.DrawString(string.Format("{0}", toTime.Text), fontContent, Brushes.Black, 0, total += 20);
                     total += 30;
-                    g.DrawLine(p, 0, total, totalWitdh, total);
+                    g.DrawLine(p, 0, total, pageWidth, total);
                     length = this.lblCompany.Text.Trim().Length;
                     // A name longer than 10 characters gets a 40-unit box so it can wrap onto two
                     // lines. The next line's offset reuses the same test. For example, a
                     // 12-character company name makes the store line start at total+40 instead of
                     // total+20.
-                    g.DrawString(string.Format("公司名称：{0}", lblCompany.Text), fontContent, bush, new Rectangle(0, total += 10, totalWitdh - 30, (length > 10) ? 40 : 20), sf);
+                    g.DrawString(string.Format("公司名称：{0}", lblCompany.Text), fontContent, brush, new Rectangle(0, total += 10, pageWidth - 30, (length > 10) ? 40 : 20), sf);
                     length2 = this.lblStoreName.Text.Trim().Length;
                     // The offset depends on the company name's length, but the box height depends
                     // on the store name's length. Each line's height decides where the following
                     // line starts.
-                    g.DrawString(string.Format("所在门店：{0}", lblStoreName.Text), fontContent, bush, new Rectangle(0, total += (length > 10) ? 40 : 20, totalWitdh - 30, (length2 > 10) ? 40 : 20), sf);
+                    g.DrawString(string.Format("所在门店：{0}", lblStoreName.Text), fontContent, brush, new Rectangle(0, total += (length > 10) ? 40 : 20, pageWidth - 30, (length2 > 10) ? 40 : 20), sf);
                     int length3 = lblCashName.Text.Trim().Length;
-                    g.DrawString(string.Format("收  银 员：{0}", lblCashName.Text), fontContent, bush, new Rectangle(0, total += (length2 > 10) ? 40 : 20, totalWitdh - 30, (length3 > 10) ? 40 : 20), sf);
+                    g.DrawString(string.Format("收  银 员：{0}", lblCashName.Text), fontContent, brush, new Rectangle(0, total += (length2 > 10) ? 40 : 20, pageWidth - 30, (length3 > 10) ? 40 : 20), sf);
                     g.DrawString(string.Format("收银账户：{0}", lblDeviceId.Text), fontContent, Brushes.Black, 0, total += (length3 > 10) ? 40 : 20);
 
                     // Each enabled payment channel has a non-empty entry in main.isRight_data at
@@ -268,7 +266,7 @@ namespace SoldeRix
                     if (main.isRight_data[11] != "")
                     {
                         total += 30;
-                        g.DrawLine(p, 0, total, totalWitdh, total);
+                        g.DrawLine(p, 0, total, pageWidth, total);
                         g.DrawString("微信支付", fontTitle, Brushes.Black, 0, total += 10);
 
                         // The cells hold strings, so {0:F} leaves them as received. The amounts
@@ -283,7 +281,7 @@ namespace SoldeRix
                     if (main.isRight_data[12] != "")
                     {
                         total += 30;
-                        g.DrawLine(p, 0, total, totalWitdh, total);
+                        g.DrawLine(p, 0, total, pageWidth, total);
                         g.DrawString("支付宝", fontTitle, Brushes.Black, 0, total += 10);
 
                         g.DrawString(string.Format("收款总额：￥{0}", string.Format("{0:F}", dt.Rows[1]["sumfee"])), fontContent, Brushes.Black, 0, total += 20);
@@ -295,7 +293,7 @@ namespace SoldeRix
                     if (main.isRight_data[13] != "")
                     {
                         total += 30;
-                        g.DrawLine(p, 0, total, totalWitdh, total);
+                        g.DrawLine(p, 0, total, pageWidth, total);
                         g.DrawString("百度钱包", fontTitle, Brushes.Black, 0, total += 10);
 
                         g.DrawString(string.Format("收款总额：￥{0}", string.Format("{0:F}", dt.Rows[2]["sumfee"])), fontContent, Brushes.Black, 0, total += 20);
@@ -307,7 +305,7 @@ namespace SoldeRix
                     if (main.isRight_data[14] != "")
                     {
                         total += 30;
-                        g.DrawLine(p, 0, total, totalWitdh, total);
+                        g.DrawLine(p, 0, total, pageWidth, total);
                         g.DrawString("QQ钱包", fontTitle, Brushes.Black, 0, total += 10);
 
                         g.DrawString(string.Format("收款总额：￥{0}", string.Format("{0:F}", dt.Rows[5]["sumfee"])), fontContent, Brushes.Black, 0, total += 20);
@@ -319,7 +317,7 @@ namespace SoldeRix
                     if (main.isRight_data[15] != "")
                     {
                         total += 30;
-                        g.DrawLine(p, 0, total, totalWitdh, total);
+                        g.DrawLine(p, 0, total, pageWidth, total);
                         g.DrawString("京东钱包", fontTitle, Brushes.Black, 0, total += 10);
 
                         g.DrawString(string.Format("收款总额：￥{0}", string.Format("{0:F}", dt.Rows[6]["sumfee"])), fontContent, Brushes.Black, 0, total += 20);
@@ -330,7 +328,7 @@ namespace SoldeRix
                     }
                     // The cash and POS sections are always printed, whatever isRight_data holds.
                     total += 30;
-                    g.DrawLine(p, 0, total, totalWitdh, total);
+                    g.DrawLine(p, 0, total, pageWidth, total);
                     g.DrawString("现金记账", fontTitle, Brushes.Black, 0, total += 10);
 
                     g.DrawString(string.Format("收款总额：￥{0}", string.Format("{0:F}", dt.Rows[3]["sumfee"])), fontContent, Brushes.Black, 0, total += 20);
@@ -340,7 +338,7 @@ namespace SoldeRix
                     g.DrawString(string.Format("净  收  款：￥{0}", string.Format("{0:F}", dt.Rows[3]["sumincomefee"])), fontContent, Brushes.Black, 0, total += 20);
 
                     total += 30;
-                    g.DrawLine(p, 0, total, totalWitdh, total);
+                    g.DrawLine(p, 0, total, pageWidth, total);
                     g.DrawString("pos机记账", fontTitle, Brushes.Black, 0, total += 10);
 
                     g.DrawString(string.Format("收款总额：￥{0}", string.Format("{0:F}", dt.Rows[4]["sumfee"])), fontContent, Brushes.Black, 0, total += 20);
@@ -349,7 +347,7 @@ namespace SoldeRix
                     g.DrawString(string.Format("退款笔数：{0}笔", dt.Rows[4]["countrefundorder"]), fontContent, Brushes.Black, 0, total += 20);
                     g.DrawString(string.Format("净  收  款：￥{0}", string.Format("{0:F}", dt.Rows[4]["sumincomefee"])), fontContent, Brushes.Black, 0, total += 20);
                     total += 30;
-                    g.DrawLine(p, 0, total, totalWitdh, total);
+                    g.DrawLine(p, 0, total, pageWidth, total);
                     g.DrawString("综合统计", fontTitle, Brushes.Black, 0, total += 10);
 
                     // The overall figures in row 7 print without the {0:F} wrapper, but the output
@@ -362,7 +360,7 @@ namespace SoldeRix
 
                     //打印时间
                     total += 30;
-                    g.DrawLine(p, 0, total, totalWitdh, total);
+                    g.DrawLine(p, 0, total, pageWidth, total);
                     Font font = new Font("微软雅黑", 8, FontStyle.Regular);
                     g.DrawString(string.Format("打印时间：{0}", printTime), font, Brushes.Black, 0, total += 10);
 
@@ -371,7 +369,7 @@ namespace SoldeRix
                     length3 = tecSurport.Trim().Length;
                     // length3 is reused here for the support text, with the same 10-character rule
                     // for a two-line box and the following phone line.
-                    g.DrawString(string.Format("技术支持：{0}", tecSurport), font, bush, new Rectangle(0, total += 20, totalWitdh - 30, (length3 > 10) ? 40 : 20), sf);
+                    g.DrawString(string.Format("技术支持：{0}", tecSurport), font, brush, new Rectangle(0, total += 20, pageWidth - 30, (length3 > 10) ? 40 : 20), sf);
                     g.DrawString(string.Format("免费电话：{0}", tel), font, Brushes.Black, 0, total += (length3 > 10) ? 40 : 20);
                 }
                 catch (Exception ex)

@@ -50,7 +50,7 @@ namespace SoldeRix
             {
                 Socket socket = SocketHelper.GetSocket(hostIp, port);
                 SocketHelper.SendData(socket, key, code, deviceId, cashId, ServiceType.kPosGetpaylist, intType, pageNumber, txtOrderId.Text.Trim());
-                string[] b = SocketHelper.ReceiveData(socket, true);
+                string[] reply = SocketHelper.ReceiveData(socket, true);
                 DataTable dt = new DataTable();
                 // 列与 FormMain.GetSource 的订单列表相同
                 string[] columns;
@@ -65,10 +65,10 @@ namespace SoldeRix
                     dt.Columns.Add(c);
                 }
                 pageCount = 0;
-                if (b[0] == "0")
+                if (reply[0] == "0")
                 {
-                    // b[1] 为 "{[行][行]...[总数,...]}"，最后一段是总行数，每页5行
-                    string[] rows = b[1].Replace("{[", "").Replace("]}", "").Split(new string[] { "][" }, StringSplitOptions.None);
+                    // reply[1] 为 "{[行][行]...[总数,...]}"，最后一段是总行数，每页5行
+                    string[] rows = reply[1].Replace("{[", "").Replace("]}", "").Split(new string[] { "][" }, StringSplitOptions.None);
                     if (rows[0].Length > 0)
                     {
                         for (int i = 0; i < rows.Length - 1; i++)
@@ -81,7 +81,7 @@ namespace SoldeRix
                 }
                 else
                 {
-                    Log.Info("查询订单失败：" + b[1]);
+                    Log.Info("查询订单失败：" + reply[1]);
                 }
                 dgvData.DataSource = dt;
                 dgvData.ClearSelection();
