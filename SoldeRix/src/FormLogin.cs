@@ -145,12 +145,11 @@ namespace SoldeRix
                 Log.Info("代理商编号未配置。");
             }
             #region 数据位置
-            string json = Application.StartupPath + "/" + AgentsID + "config.json";
-            if (File.Exists(json))
+            string configFile = Application.StartupPath + "/" + AgentsID + "config.json";
+            if (File.Exists(configFile))
             {
                 //读取文件
-                string s = File.ReadAllText( json, Encoding.UTF8);
-                SetModel model = ALRITRA.ClassLibrary.JsonHelper.JsonToObject<SetModel>(s);
+                SetModel model = ALRITRA.ClassLibrary.JsonHelper.JsonToObject<SetModel>(File.ReadAllText(configFile, Encoding.UTF8));
                 Config.Setting.nameLogo = model.nameLogo;
                 Config.Setting.tel = model.tel;
                 Config.Setting.AgentsName = model.AgentsName;
@@ -310,8 +309,7 @@ namespace SoldeRix
             if (Config.Setting.RememberPwd)
             {
                 string deviceid = Config.Setting.DeviceId;
-                string password = Config.Setting.Password;
-                string pwd = ALRITRA.ClassLibrary.Helper.SecureHelper.AESDecrypt(password, deviceid);
+                string pwd = ALRITRA.ClassLibrary.Helper.SecureHelper.AESDecrypt(Config.Setting.Password, deviceid);
                 txtAccount.Text = deviceid; txtPassword.Text = pwd;
 
                 if (Config.Setting.AutoLogin && deviceid.Length > 0 && pwd.Length > 0)
@@ -357,8 +355,8 @@ namespace SoldeRix
 
         }
 
-        int i = 0;
-        int j = 0;
+        int rememberPwdClicks = 0;
+        int autoLoginClicks = 0;
         /// <summary>
         /// 记住密码
         /// </summary>
@@ -366,7 +364,7 @@ namespace SoldeRix
         /// <param name="e"></param>
         private void chkRememberPwd_Click(object sender, EventArgs e)
         {
-            if (i % 2 == 0)
+            if (rememberPwdClicks % 2 == 0)
             {
                 chkRememberPwd.Checked = true;
 
@@ -375,7 +373,7 @@ namespace SoldeRix
             {
                 chkRememberPwd.Checked = false;
             }
-            i++;
+            rememberPwdClicks++;
         }
         /// <summary>
         /// 自动登录
@@ -384,7 +382,7 @@ namespace SoldeRix
         /// <param name="e"></param>
         private void chkSetAutoLogin_Click(object sender, EventArgs e)
         {
-            if (j % 2 == 0)
+            if (autoLoginClicks % 2 == 0)
             {
                 chkSetAutoLogin.Checked = true;
 
@@ -393,7 +391,7 @@ namespace SoldeRix
             {
                 chkSetAutoLogin.Checked = false;
             }
-            j++;
+            autoLoginClicks++;
 
         }
         private void chkRememberPwd_CheckedChanged(object sender, EventArgs e)
@@ -425,8 +423,8 @@ namespace SoldeRix
         {
             try
             {
-                FormFundPwd apply = new FormFundPwd(this);
-                apply.ShowDialog();
+                FormFundPwd fundPwd = new FormFundPwd(this);
+                fundPwd.ShowDialog();
             }
             catch (Exception ex)
             {

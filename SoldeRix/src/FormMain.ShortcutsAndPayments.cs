@@ -430,44 +430,44 @@ namespace SoldeRix
         /// Adds up Top through the chain of parent controls to get a control's offset inside this
         /// form. The recursion stops at the form itself or at a control with no parent.
         /// </summary>
-        private int topA(Control cc)
+        private int OffsetTop(Control control)
         {
-            if (cc == null || cc == this)
+            if (control == null || control == this)
             {
                 return 0;
             }
             else
             {
-                if (cc.Parent == null || cc.Parent == this)
+                if (control.Parent == null || control.Parent == this)
                 {
-                    return cc.Top;
+                    return control.Top;
                 }
                 else
                 {
-                    return topA(cc.Parent) + cc.Top;
+                    return OffsetTop(control.Parent) + control.Top;
                 }
             }
         }
 
         /// <summary>
-        /// Does the same as topA for Left: the result is the control's horizontal offset inside
+        /// Does the same as OffsetTop for Left: the result is the control's horizontal offset inside
         /// this form.
         /// </summary>
-        private int leftA(Control cc)
+        private int OffsetLeft(Control control)
         {
-            if (cc == null || cc == this)
+            if (control == null || control == this)
             {
                 return 0;
             }
             else
             {
-                if (cc.Parent == null || cc.Parent == this)
+                if (control.Parent == null || control.Parent == this)
                 {
-                    return cc.Left;
+                    return control.Left;
                 }
                 else
                 {
-                    return leftA(cc.Parent) + cc.Left;
+                    return OffsetLeft(control.Parent) + control.Left;
                 }
             }
         }
@@ -480,8 +480,8 @@ namespace SoldeRix
                 // Stores where the mouse was pressed, relative to the form's top-left corner.
                 // MouseMove then subtracts this from the screen position so the window follows the
                 // cursor without jumping.
-                _mousePoint.X = e.X + leftA(c);
-                _mousePoint.Y = e.Y + topA(c);
+                _mousePoint.X = e.X + OffsetLeft(c);
+                _mousePoint.Y = e.Y + OffsetTop(c);
             }
         }
 
@@ -501,8 +501,8 @@ namespace SoldeRix
             Control c = (Control)sender;
             if (e.Button == MouseButtons.Left)
             {
-                _mousePoint.X = e.X + leftA(c);
-                _mousePoint.Y = e.Y + topA(c);
+                _mousePoint.X = e.X + OffsetLeft(c);
+                _mousePoint.Y = e.Y + OffsetTop(c);
             }
         }
 

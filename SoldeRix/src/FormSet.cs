@@ -26,7 +26,7 @@ namespace SoldeRix
         public delegate string[] de_updatePwd(string pwd, string nPwd);
         public event de_updatePwd ev_updatePwd;
 
-        List<WPImage> list = new List<WPImage>();
+        List<WPImage> menuImages = new List<WPImage>();
         Point _mousePoint = new Point();
 
         /// <summary> 发现区域 </summary>
@@ -87,8 +87,7 @@ namespace SoldeRix
                 string productName = Application.ProductName;
                 // The Run entry is keyed by Application.ProductName; only the value's presence is
                 // tested, not the path it holds.
-                bool a = !(key.GetValue(productName, null) == null);
-                return a;
+                return !(key.GetValue(productName, null) == null);
             }
             return false;
         }
@@ -137,7 +136,7 @@ namespace SoldeRix
 
         private void FormSet_Load(object sender, EventArgs e)
         {
-            list = new List<WPImage>() { img_AccountInfo, img_set, img_SysInte, img_run, img_HotKey, img_safe, img_About };
+            menuImages = new List<WPImage>() { img_AccountInfo, img_set, img_SysInte, img_run, img_HotKey, img_safe, img_About };
             ShowTab(0);
             // 账户信息
             lbl1CompanyTitle.Text = "公司名称：" + main.companyName;
@@ -178,7 +177,7 @@ namespace SoldeRix
                 chk2Plugin.Checked = set.UserPlugins;
                 chk2Auto.Checked = set.AutoDiscern;
                 discernArea = set.DiscernArea;
-                nud2Time.Value = (decimal)set.ShowTime;
+                nud2Time.Value = set.ShowTime;
 
                 //自动化设置
                 dgv4Data.AutoGenerateColumns = false;
@@ -203,24 +202,24 @@ namespace SoldeRix
         /// chain, so a drag that starts on a nested control still moves the form by the right
         /// amount.
         /// </summary>
-        private int topA(Control cc)
+        private int OffsetTop(Control control)
         {
-            if (cc == null || cc == this)
+            if (control == null || control == this)
                 return 0;
-            else if (cc.Parent == null || cc.Parent == this)
-                return cc.Top;
+            else if (control.Parent == null || control.Parent == this)
+                return control.Top;
             else
-                return topA(cc.Parent) + cc.Top;
+                return OffsetTop(control.Parent) + control.Top;
         }
 
-        private int leftA(Control cc)
+        private int OffsetLeft(Control control)
         {
-            if (cc == null || cc == this)
+            if (control == null || control == this)
                 return 0;
-            else if (cc.Parent == null || cc.Parent == this)
-                return cc.Left;
+            else if (control.Parent == null || control.Parent == this)
+                return control.Left;
             else
-                return leftA(cc.Parent) + cc.Left;
+                return OffsetLeft(control.Parent) + control.Left;
         }
         private void panLeft_MouseDown(object sender, MouseEventArgs e)
         {
@@ -229,8 +228,8 @@ namespace SoldeRix
             {
                 // The grab point is stored relative to the form, so in MouseMove the screen
                 // position minus this point gives the form's new top-left corner.
-                _mousePoint.X = e.X + leftA(c);
-                _mousePoint.Y = e.Y + topA(c);
+                _mousePoint.X = e.X + OffsetLeft(c);
+                _mousePoint.Y = e.Y + OffsetTop(c);
             }
         }
 
@@ -247,15 +246,15 @@ namespace SoldeRix
         #region 左侧菜单
         private void ShowTab(int index)
         {
-            for (int i = 0; i < list.Count; i++)
+            for (int i = 0; i < menuImages.Count; i++)
             {
-                list[i].BackgroundImage = null;
-                list[i].Selected = false;
+                menuImages[i].BackgroundImage = null;
+                menuImages[i].Selected = false;
             }
-            // The index has to fall within list, which holds the seven menu images in tab order,
+            // The index has to fall within menuImages, which holds the seven menu images in tab order,
             // and it also selects the tab page with the same index.
-            list[index].Selected = true;
-            list[index].BackgroundImage = list[index].SelectBgImage;
+            menuImages[index].Selected = true;
+            menuImages[index].BackgroundImage = menuImages[index].SelectBgImage;
             tabMain.SelectedIndex = index;
             switch (index)
             {
@@ -361,8 +360,7 @@ namespace SoldeRix
             // discernArea only on OK, so cancelling keeps the previous area.
             FormArea areaWin = new FormArea(default(Rectangle));
             areaWin.WindowState = FormWindowState.Maximized;
-            DialogResult result = areaWin.ShowDialog();
-            if (result == DialogResult.OK)
+            if (areaWin.ShowDialog() == DialogResult.OK)
             {
                 discernArea = areaWin.Area;
                 lab2Area.Visible = true;
@@ -387,44 +385,44 @@ namespace SoldeRix
 
         private void txt2Keys_KeyDown(object sender, KeyEventArgs e)
         {
-            int key = e.KeyValue;
+            int keyValue = e.KeyValue;
             // Key codes 48–57 are the top-row digits and 96–105 the numeric-pad digits; a bare
             // digit is ignored and leaves the current text unchanged.
-            if ((key >= 48 && key <= 57) || (key >= 96 && key <= 105))
+            if ((keyValue >= 48 && keyValue <= 57) || (keyValue >= 96 && keyValue <= 105))
             {
                 return;
             }
             // Key code 8 is Backspace, which clears the hotkey.
-            if (key == 8)
+            if (keyValue == 8)
             {
                 txt2Keys.Clear();
                 return;
             }
             if (chk2Key.Checked)
             {
-                String keyS = "";
+                String hotKeyText = "";
                 if (e.Control)
                 {
-                    keyS = "Ctrl+";
+                    hotKeyText = "Ctrl+";
                 }
                 if (e.Alt)
                 {
                     // Each modifier held is appended, so Ctrl+Alt+F2 is recorded as
                     // "Ctrl+Alt+F2".
-                    keyS += "Alt+";
+                    hotKeyText += "Alt+";
                 }
                 if (e.Shift)
                 {
-                    keyS += "Shift+";
+                    hotKeyText += "Shift+";
                 }
                 String keyStr = e.KeyCode.ToString();
                 // When the pressed key is itself a modifier, the text ends with "+";
                 // btn2Save_Click rejects that as incomplete.
                 if (!keyStr.IsContains(false, "Alt", "Shift", "Control", "Win", "Ctrl", "Menu"))
                 {
-                    keyS += e.KeyCode.ToString();
+                    hotKeyText += e.KeyCode.ToString();
                 }
-                txt2Keys.Text = keyS;
+                txt2Keys.Text = hotKeyText;
             }
             else
             {
@@ -509,8 +507,7 @@ namespace SoldeRix
             // Step 1 is shown as 收款成功之后 and anything else as 插件调出之前; Type 0 is shown as 鼠标点击 and
             // anything else as 按键操作. The anonymous property names must match the columns'
             // DataPropertyName values, because AutoGenerateColumns is turned off.
-            DataTable dt = Config.RunList.Select(p => new { p.Name, p.Sort,p.Timer, type = p.Type == 0 ? "鼠标点击" : "按键操作", Step = p.Step == 1 ? "收款成功之后" : "插件调出之前" }).ToDataTable();
-            dgv4Data.DataSource = dt;
+            dgv4Data.DataSource = Config.RunList.Select(p => new { p.Name, p.Sort,p.Timer, type = p.Type == 0 ? "鼠标点击" : "按键操作", Step = p.Step == 1 ? "收款成功之后" : "插件调出之前" }).ToDataTable();
             // Mono's link cells do not take UseColumnTextForLinkValue from the column: the bound rows get it here.
             foreach (DataGridViewRow r in dgv4Data.Rows)
                 ((DataGridViewLinkCell)r.Cells[colEdit.Index]).UseColumnTextForLinkValue = ((DataGridViewLinkCell)r.Cells[colDelete.Index]).UseColumnTextForLinkValue = true;
@@ -524,8 +521,7 @@ namespace SoldeRix
             System.Threading.Thread.Sleep(300);
             FormArea areaWin = new FormArea(default(Rectangle));
             areaWin.WindowState = FormWindowState.Maximized;
-            DialogResult result = areaWin.ShowDialog();
-            if (result == DialogResult.OK)
+            if (areaWin.ShowDialog() == DialogResult.OK)
             {
                 currentArea = areaWin.Area;
                 lab4MouseArea.Visible = true;
@@ -787,7 +783,7 @@ namespace SoldeRix
 
         private void btnUpdate_Click(object sender, EventArgs e)
         {
-            FormHint form = new FormHint();
+            FormHint hint = new FormHint();
             try
             {
                 string pwd = txt6Pwd.Text.Trim();
@@ -810,7 +806,7 @@ namespace SoldeRix
                 }
                 if (npwd != repeat)
                 {
-                    form.ShowTip(this, "两次密码输入不一致", "修改密码提示", 0, 2);
+                    hint.ShowTip(this, "两次密码输入不一致", "修改密码提示", 0, 2);
                     return;
                 }
                 // Subscribers must exist, or invoking the event throws and the catch only logs it.
@@ -825,13 +821,13 @@ namespace SoldeRix
                     // user can correct the input and retry.
                     if (val == "0")//修改成功
                     {
-                        form.ShowTip(this, msg, "修改密码提示", 0, 1);
+                        hint.ShowTip(this, msg, "修改密码提示", 0, 1);
                         txt6Pwd.Text = txt6New.Text = txt6Repeat.Text = "";
                         txt6Pwd.Select();
                     }
                     else
                     {
-                        form.ShowTip(this, msg, "修改密码提示", 0, 2);
+                        hint.ShowTip(this, msg, "修改密码提示", 0, 2);
                     }
                 }
             }
@@ -852,7 +848,7 @@ namespace SoldeRix
 
         private void btn6ModRefundPwd_Click(object sender, EventArgs e)
         {
-            FormHint form = new FormHint();
+            FormHint hint = new FormHint();
             try
             {
                 string pwd = txt6OldRefundPwd.Text.Trim();
@@ -875,7 +871,7 @@ namespace SoldeRix
                 }
                 if (npwd != repeat)
                 {
-                    form.ShowTip(this, "两次密码输入不一致", "修改密码提示", 0, 2);
+                    hint.ShowTip(this, "两次密码输入不一致", "修改密码提示", 0, 2);
                     return;
                 }
                 string[] res = ev_updateRefundPwd(pwd, npwd);
@@ -885,13 +881,13 @@ namespace SoldeRix
                     string msg = res[1];
                     if (val == "0")//修改成功
                     {
-                        form.ShowTip(this, msg, "修改密码提示", 0, 1);
+                        hint.ShowTip(this, msg, "修改密码提示", 0, 1);
                         txt6OldRefundPwd.Text = txt6NewRefundPwd.Text = txt6ReRefundPwd.Text = "";
                         txt6OldRefundPwd.Select();
                     }
                     else
                     {
-                        form.ShowTip(this, msg, "修改密码提示", 0, 2);
+                        hint.ShowTip(this, msg, "修改密码提示", 0, 2);
                     }
                 }
             }
@@ -926,14 +922,12 @@ namespace SoldeRix
 
             //修改网址并确定
             DialogResult result = MessageBox.Show("确定要将内网地址改为" + address + "、端口改为" + port + "吗？\r\n\r\n若地址填写错误将导致程序无法使用！", "确定修改", MessageBoxButtons.YesNo);
-            bool confirmed = result == DialogResult.Yes;
-            if (confirmed)
+            if (result == DialogResult.Yes)
             {
-                string path = Application.ExecutablePath;
                 // The new values are written to this exe's config file, and only keys that already
                 // exist can be set. A restart follows because the running process keeps the
                 // settings it has already loaded.
-                var config = ConfigurationManager.OpenExeConfiguration(path);
+                var config = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
                 config.AppSettings.Settings["hostIPMiddleware"].Value = address;
                 config.AppSettings.Settings["portMiddleware"].Value = port;
                 config.Save(ConfigurationSaveMode.Modified);

@@ -8,7 +8,7 @@ namespace SoldeRix
 {
     public partial class Settings : WPForm
     {
-        private FormLogin main;
+        private FormLogin login;
         public int type = 0;
         public delegate void de_AmountPress(WPTextBox wptb, KeyPressEventArgs e);
         public event de_AmountPress ev_AmountPress;
@@ -17,7 +17,7 @@ namespace SoldeRix
         public string orderId = "";
         public Settings(FormLogin form)
         {
-            this.main = form;
+            this.login = form;
             InitializeComponent();
 
             try
@@ -57,16 +57,15 @@ namespace SoldeRix
         {
             try
             {
-                Keys key = e.KeyCode;
-                if (key == Keys.Escape)
+                if (e.KeyCode == Keys.Escape)
                 {
                     // Setting DialogResult closes the form when it was opened with ShowDialog.
                     this.DialogResult = System.Windows.Forms.DialogResult.Cancel;
                 }
             }
-            catch (System.Exception Eg)
+            catch (System.Exception ex)
             {
-                Log.Info(Eg, "");
+                Log.Info(ex, "");
             }
         }
         /// <summary>
@@ -96,14 +95,14 @@ namespace SoldeRix
                 string ip = this.txtIP.Text.Trim();
                 string port = this.txtport.Text.Trim();
 
-                int sport = 0;
+                int portNumber = 0;
                 // An empty or blank port fails parsing and gets the "numbers only" tip, not the
                 // range tip.
-                if (int.TryParse(port, out sport))
+                if (int.TryParse(port, out portNumber))
                 {
                     // int.TryParse accepts a sign, so "-1" parses and is rejected here; "65535" is
                     // the highest value allowed and "0" is accepted.
-                    if (sport < 0 || sport > 65535)
+                    if (portNumber < 0 || portNumber > 65535)
                     {
                         fh.ShowTip(this, "端口号错误（0-65535之间）", "提示", 0, 2);
                         return;
@@ -111,14 +110,12 @@ namespace SoldeRix
                     DialogResult dr = MessageBox.Show("确定要将内网地址改为" + ip + "、端口改为" + port + "吗？\r\n\r\n若地址填写错误将导致程序无法使用！", "确定修改", MessageBoxButtons.YesNo);
                     // Only Yes writes anything; No leaves the dialog open with the fields
                     // unchanged.
-                    bool isSuccess = dr == DialogResult.Yes;
-                    if (isSuccess)
+                    if (dr == DialogResult.Yes)
                     {
                         //修改app.exe.config 文件内容
-                        string execonfigpath = Application.ExecutablePath;
                         // Opens the .config file that belongs to the running executable, the same
                         // file AppSettings was read from at startup.
-                        System.Configuration.Configuration cfg = ConfigurationManager.OpenExeConfiguration(execonfigpath);
+                        System.Configuration.Configuration cfg = ConfigurationManager.OpenExeConfiguration(Application.ExecutablePath);
                         // If either key is missing from the file, the indexer returns null and the
                         // assignment throws; the catch below logs it and shows the message.
                         cfg.AppSettings.Settings["hostIPMiddleware"].Value = ip;
@@ -139,10 +136,10 @@ namespace SoldeRix
 
 
             }
-            catch (System.Exception Eg)
+            catch (System.Exception ex)
             {
-                Log.Info(Eg, "");
-                fh.ShowTip(this, Eg.Message, "提示", 0, 2);
+                Log.Info(ex, "");
+                fh.ShowTip(this, ex.Message, "提示", 0, 2);
             }
         }
         /// <summary>
@@ -153,15 +150,15 @@ namespace SoldeRix
             // Clips the control to a polygon that cuts only the two bottom corners diagonally by
             // radian pixels. For 400x256 with radian 2, the bottom edge runs from (2,256) to
             // (398,256). The region does not follow later resizes.
-            int scrWidth = control.Width;
-            int srcHeight = control.Height;
+            int width = control.Width;
+            int height = control.Height;
             Point p0 = new Point(0, 0);
-            Point p1 = new Point(scrWidth, 0);
-            Point p2 = new Point(scrWidth, 0);
-            Point p3 = new Point(scrWidth, srcHeight - radian);
-            Point p4 = new Point(scrWidth - radian, srcHeight);
-            Point p5 = new Point(radian, srcHeight);
-            Point p6 = new Point(0, srcHeight - radian);
+            Point p1 = new Point(width, 0);
+            Point p2 = new Point(width, 0);
+            Point p3 = new Point(width, height - radian);
+            Point p4 = new Point(width - radian, height);
+            Point p5 = new Point(radian, height);
+            Point p6 = new Point(0, height - radian);
             Point p7 = new Point(0, 0);
 
             System.Drawing.Drawing2D.GraphicsPath myGraphicsPath = new System.Drawing.Drawing2D.GraphicsPath();
