@@ -90,10 +90,10 @@ namespace SoldeRix
             System.Drawing.Rectangle rectScreen = System.Windows.Forms.Screen.PrimaryScreen.Bounds;
 
             //First declare a Bitmap and a Graphics object              
-            System.Drawing.Bitmap cursorBmp = new System.Drawing.Bitmap(rectScreen.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height);
+            System.Drawing.Bitmap screenBmp = new System.Drawing.Bitmap(rectScreen.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height);
             // The full-screen bitmap is needed only until the crop is drawn. The finally block
             // disposes it on both the success and the failure path.
-            System.Drawing.Graphics screenGraph = System.Drawing.Graphics.FromImage(cursorBmp);
+            System.Drawing.Graphics screenGraph = System.Drawing.Graphics.FromImage(screenBmp);
             try
             {
                 //We are going to grab a screenshot of the entire screen, so set the bitmap to the size of the screen
@@ -112,7 +112,7 @@ namespace SoldeRix
                     // The draw copies pixel for pixel at the output origin. For example, rect
                     // (100,50,200,30) copies screen columns 100 to 299 and rows 50 to 79 into a
                     // 200x30 image.
-                    outputGraph.DrawImage(cursorBmp, 0, 0, rect, System.Drawing.GraphicsUnit.Pixel);
+                    outputGraph.DrawImage(screenBmp, 0, 0, rect, System.Drawing.GraphicsUnit.Pixel);
 
                 }
 
@@ -125,7 +125,7 @@ namespace SoldeRix
             }
             finally
             {
-                cursorBmp.Dispose();
+                screenBmp.Dispose();
             }
         }
 
@@ -139,8 +139,7 @@ namespace SoldeRix
         {
             try
             {
-                var r = new ALRITRA.ClassLibrary.RandomHelper();
-                var name = r.GetRandomString(20, 5) + ".jpg";
+                var name = new ALRITRA.ClassLibrary.RandomHelper().GetRandomString(20, 5) + ".jpg";
 
                 var filename = System.Environment.GetFolderPath(System.Environment.SpecialFolder.InternetCache) + "\\" + name;
                 bmp.Save(filename, System.Drawing.Imaging.ImageFormat.Jpeg);

@@ -59,8 +59,7 @@ namespace SoldeRix
                     point.Y + (form.Height - Height) / 2);
                 labAmount.Text = string.Format("金额￥：{0} ", amount);
                 QRCodeEncoder qr = new QRCodeEncoder();
-                Bitmap image = qr.Encode(codeStr, System.Text.Encoding.UTF8);
-                picQrcode.Image = image;
+                picQrcode.Image = qr.Encode(codeStr, System.Text.Encoding.UTF8);
                 this.orderId = orderId;
                 this.payType = payType;
                 timerInfo.Enabled = true;
@@ -113,8 +112,7 @@ namespace SoldeRix
             // here.
             lock(orderId)
             {
-                bool rlt=ev_OrderState(payType,orderId);
-                if(rlt)
+                if(ev_OrderState(payType,orderId))
                 {
                     // Stop the timer before setting DialogResult so no further tick polls the host
                     // after the dialog starts closing.

@@ -23,10 +23,10 @@ namespace SoldeRix
             try
             {
                 var ipAddress = IPAddress.Parse(hostIp);
-                var remot = new IPEndPoint(ipAddress, port);
+                var endPoint = new IPEndPoint(ipAddress, port);
                 socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream,
                     ProtocolType.Tcp);
-                socket.Connect(remot);
+                socket.Connect(endPoint);
                 return socket;
             }
             catch (Exception ex)
@@ -55,8 +55,7 @@ namespace SoldeRix
                 {
                     // In this fallback the nonce is no longer random: every request signed this
                     // way carries the same prefix.
-                    var newCode = code.Substring(0, 8);
-                    nonce_str = newCode;
+                    nonce_str = code.Substring(0, 8);
                     SignKey = code.Substring(0, 8);
                 }
                 // The signature is the nonce followed by its encryption under SignKey. Before
@@ -103,8 +102,7 @@ namespace SoldeRix
                 // below. The reply is decoded as GB2312, while requests go out as UTF-8.
                 data = Encoding.GetEncoding("gb2312").GetString(bytes, 0, length);
                 //测试用
-                var dataBytes = Encoding.Default.GetBytes(data);
-                Log.Info($"接收到的字节长度为{dataBytes.Length}");
+                Log.Info($"接收到的字节长度为{Encoding.Default.GetBytes(data).Length}");
                 Log.Info(" socket服务器接收数据完成");
                 if (!data.StartsWith("{") || !data.EndsWith("}"))
                 {
