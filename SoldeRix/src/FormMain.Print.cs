@@ -20,7 +20,7 @@ namespace SoldeRix
         /// <summary>
         /// Draws both copies on one page: the merchant copy at the top, a separator line, then the
         /// cardholder copy. Types 1 to 5 print from the print_data fields already set on the form.
-        /// Every other type first fetches the order from the server into bak, and every bak read
+        /// Every other type first fetches the order from the server into orderInfo, and every orderInfo read
         /// below relies on that fetch having succeeded.
         /// </summary>
         private void print_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
@@ -31,17 +31,17 @@ namespace SoldeRix
                 // once.
                 lock (printLock)
                 {
-                    string[] bak = null;
+                    string[] orderInfo = null;
                     try
                     {
                         Log.Info("printType=" + printType + ",printOrderId=" + printOrderId);
-                        // Types 1 to 5 never touch bak, so they can print without reaching the
+                        // Types 1 to 5 never touch orderInfo, so they can print without reaching the
                         // server. Any other type, including an unrecognised one, goes to the
                         // server.
                         if (printType != 1 && printType != 2 && printType != 3 && printType != 4 && printType != 5)
                         {
-                            bak = this.GetOrderInfo(printType, printOrderId);
-                            Log.Error("zyc1406" + string.Join(",", bak));
+                            orderInfo = this.GetOrderInfo(printType, printOrderId);
+                            Log.Error("zyc1406" + string.Join(",", orderInfo));
                         }
                     }
                     catch (Exception ex)
@@ -151,13 +151,13 @@ namespace SoldeRix
                         g.DrawString("商户单号：", fontCN, Brushes.Black, 00, 130);
                         g.DrawString(printOrderId, fontEN, Brushes.Black, 00, 145);
                         g.DrawString("支付单号：", fontCN, Brushes.Black, 00, 160);
-                        g.DrawString(bak[8], fontEN, Brushes.Black, 00, 175);
-                        sd.AppendFormat("交易时间：{0}\n", bak[13]);
-                        sd.AppendFormat("交易方式：{0}\n", bak[12]);
-                        sd.AppendFormat("交易状态：{0}\n", bak[11]);
-                        sd.AppendFormat("交易银行：{0}\n", bak[5]);
+                        g.DrawString(orderInfo[8], fontEN, Brushes.Black, 00, 175);
+                        sd.AppendFormat("交易时间：{0}\n", orderInfo[13]);
+                        sd.AppendFormat("交易方式：{0}\n", orderInfo[12]);
+                        sd.AppendFormat("交易状态：{0}\n", orderInfo[11]);
+                        sd.AppendFormat("交易银行：{0}\n", orderInfo[5]);
                         sd.AppendFormat("批 次 号：{0}\n", printId.ToString().PadLeft(8, '0'));
-                        sd.AppendFormat("金    额：{0}\n", "RMB  " + bak[7]);
+                        sd.AppendFormat("金    额：{0}\n", "RMB  " + orderInfo[7]);
                         Barcode bt = new Barcode();
                         g.DrawImage(bt.Encode(TYPE.CODE128, printOrderId, 250, 35), 00, 280, 200, 35);
                         g.DrawString(printOrderId, fontEN, Brushes.Black, 10, 315);
@@ -206,13 +206,13 @@ namespace SoldeRix
                         g.DrawString("商户单号：", fontCN, Brushes.Black, 00, 130);
                         g.DrawString(printOrderId, fontEN, Brushes.Black, 00, 145);
                         g.DrawString("支付单号：", fontCN, Brushes.Black, 00, 160);
-                        g.DrawString(bak[9], fontEN, Brushes.Black, 00, 175);
-                        sd.AppendFormat("交易时间：{0}\n", bak[12]);
-                        sd.AppendFormat("交易方式：{0}\n", bak[11]);
-                        sd.AppendFormat("交易状态：{0}\n", bak[10]);
-                        sd.AppendFormat("交易银行：{0}\n", bak[6]);
+                        g.DrawString(orderInfo[9], fontEN, Brushes.Black, 00, 175);
+                        sd.AppendFormat("交易时间：{0}\n", orderInfo[12]);
+                        sd.AppendFormat("交易方式：{0}\n", orderInfo[11]);
+                        sd.AppendFormat("交易状态：{0}\n", orderInfo[10]);
+                        sd.AppendFormat("交易银行：{0}\n", orderInfo[6]);
                         sd.AppendFormat("批 次 号：{0}\n", printId.ToString().PadLeft(8, '0'));
-                        sd.AppendFormat("金    额：{0}\n", "RMB  " + bak[8]);
+                        sd.AppendFormat("金    额：{0}\n", "RMB  " + orderInfo[8]);
                         Barcode bt = new Barcode();
                         g.DrawImage(bt.Encode(TYPE.CODE128, printOrderId, 250, 35), 00, 280, 200, 35);
                         g.DrawString(printOrderId, fontEN, Brushes.Black, 10, 315);
@@ -224,19 +224,19 @@ namespace SoldeRix
                     sd.Clear();
 
                     Font fontSmall = new Font("宋体", 5f, System.Drawing.FontStyle.Regular);
-                    // needSign stays empty in the code shown, so the reference lines on the
+                    // needSign stays empty, so the reference lines on the
                     // cardholder copy have no signature prompt. Only the merchant copy asks for a
                     // signature.
                     string needSign = "";
-                    // pash moves the cardholder copy up by the amount the merchant copy is shorter
-                    // than the tallest layout. For example, type 2 with pash 75 puts the separator
+                    // cardholderCopyShift moves the cardholder copy up by the amount the merchant copy is shorter
+                    // than the tallest layout. For example, type 2 with cardholderCopyShift 75 puts the separator
                     // at 400 - 75 = 325. The negative value in the last branch moves it down to
                     // 425 for the layouts that include a payment number.
-                    float pash = 0f;
+                    float cardholderCopyShift = 0f;
 
                     if (printType == 2)//卡券类型的小票
                     {
-                        pash = 75f;
+                        cardholderCopyShift = 75f;
 
                         g.DrawString("备注/REFERENCE\n技术支持：" + tecSurport + "\n免费热线：" + tecTel
                            + "\n持卡人签名（CARDHOLDER SIGNATURE）" + "\n\n\n", fontSmall, Brushes.Black, 00, 225);
@@ -246,7 +246,7 @@ namespace SoldeRix
                     }
                     else if (printType == 4)//会员卡
                     {
-                        pash = 50f;
+                        cardholderCopyShift = 50f;
 
                         g.DrawString("备注/REFERENCE\n技术支持：" + tecSurport + "\n免费热线：" + tecTel
                             + "\n持卡人签名（CARDHOLDER SIGNATURE）" + "\n\n\n", fontSmall, Brushes.Black, 00, 250);
@@ -255,7 +255,7 @@ namespace SoldeRix
                     }
                     else if (printType == 3 || printType == 1 || (printType == 5 && print_data7 == ""))
                     {
-                        pash = 0f;
+                        cardholderCopyShift = 0f;
 
                         g.DrawString("备注/REFERENCE\n技术支持：" + tecSurport + "\n免费热线：" + tecTel
                             + "\n持卡人签名（CARDHOLDER SIGNATURE）" + "\n\n\n", fontSmall, Brushes.Black, 00, 310);
@@ -264,16 +264,16 @@ namespace SoldeRix
                     else
                     {
 
-                        pash = -25f;
+                        cardholderCopyShift = -25f;
 
                         g.DrawString("备注/REFERENCE\n技术支持：" + tecSurport + "\n免费热线：" + tecTel
                             + "\n持卡人签名（CARDHOLDER SIGNATURE）" + "\n\n\n", fontSmall, Brushes.Black, 00, 335);
                         g.DrawString("本人确认以上交易，对交易无任何纠纷意见\nI ACKNOWLEDGE SATISFACTORY RECEIPT OF RELATIVE" + "\n" + "GOODS/SERVICE", fontSmall, Brushes.Black, 00, 395);
                     }
                     //画分隔线
-                    g.DrawLine(pen, 0, 400 - pash, width, 400 - pash);
-                    g.DrawString(Setting.snameLogo + "收银小票", fontTitle, Brushes.Black, 50, 410 - pash);
-                    g.DrawString("持卡人存根" + "  " + "CARDHOLDER COPY", fontCN, Brushes.Black, 00, 430 - pash);
+                    g.DrawLine(pen, 0, 400 - cardholderCopyShift, width, 400 - cardholderCopyShift);
+                    g.DrawString(Setting.snameLogo + "收银小票", fontTitle, Brushes.Black, 50, 410 - cardholderCopyShift);
+                    g.DrawString("持卡人存根" + "  " + "CARDHOLDER COPY", fontCN, Brushes.Black, 00, 430 - cardholderCopyShift);
 
                     sd.AppendFormat("商户名称：\n {0}\n", companyName);
                     sd.AppendFormat("商户编号：{0}\n", siteId.ToString().PadLeft(8, '0'));
@@ -281,16 +281,16 @@ namespace SoldeRix
                     sd.AppendFormat("操作员号：{0}\n", cashId);
 
                     //基本信息画板
-                    g.DrawString(sd.ToString(), fontCN, Brushes.Black, 0, 442 - pash);
+                    g.DrawString(sd.ToString(), fontCN, Brushes.Black, 0, 442 - cardholderCopyShift);
                     sd.Clear();
 
                     if (printType == 1)
                     {
-                        // This copy adds pash and subtracts 25 instead of subtracting pash. With
-                        // pash 0 for type 1 it lands at 520 and 535, the same positions the other
+                        // This copy adds cardholderCopyShift and subtracts 25 instead of subtracting cardholderCopyShift. With
+                        // cardholderCopyShift 0 for type 1 it lands at 520 and 535, the same positions the other
                         // short layouts use.
-                        g.DrawString("商户单号：", fontCN, Brushes.Black, 00, 545 + pash - 25);
-                        g.DrawString(print_data1, fontEN, Brushes.Black, 00, 560 + pash - 25);
+                        g.DrawString("商户单号：", fontCN, Brushes.Black, 00, 545 + cardholderCopyShift - 25);
+                        g.DrawString(print_data1, fontEN, Brushes.Black, 00, 560 + cardholderCopyShift - 25);
                         sd.AppendFormat("交易时间：{0}\n", print_data5);
                         sd.AppendFormat("交易方式：{0}\n", print_data2);
                         sd.AppendFormat("交易状态：{0}\n", print_data3);
@@ -358,13 +358,13 @@ namespace SoldeRix
                         g.DrawString("商户单号：", fontCN, Brushes.Black, 00, 540);
                         g.DrawString(printOrderId, fontEN, Brushes.Black, 00, 555);
                         g.DrawString("支付单号：", fontCN, Brushes.Black, 00, 570);
-                        g.DrawString(bak[8], fontEN, Brushes.Black, 00, 585);
-                        sd.AppendFormat("交易时间：{0}\n", bak[13]);
-                        sd.AppendFormat("交易方式：{0}\n", bak[12]);
-                        sd.AppendFormat("交易状态：{0}\n", bak[11]);
-                        sd.AppendFormat("交易银行：{0}\n", bak[5]);
+                        g.DrawString(orderInfo[8], fontEN, Brushes.Black, 00, 585);
+                        sd.AppendFormat("交易时间：{0}\n", orderInfo[13]);
+                        sd.AppendFormat("交易方式：{0}\n", orderInfo[12]);
+                        sd.AppendFormat("交易状态：{0}\n", orderInfo[11]);
+                        sd.AppendFormat("交易银行：{0}\n", orderInfo[5]);
                         sd.AppendFormat("批 次 号：{0}\n", printId.ToString().PadLeft(8, '0'));
-                        sd.AppendFormat("金    额：{0}\n", "RMB  " + bak[7]);
+                        sd.AppendFormat("金    额：{0}\n", "RMB  " + orderInfo[7]);
                         Barcode bt = new Barcode();
                         g.DrawImage(bt.Encode(TYPE.CODE128, printOrderId, 250, 35), 00, 690, 200, 35);
                         g.DrawString(printOrderId, fontEN, Brushes.Black, 10, 730);
@@ -417,18 +417,18 @@ namespace SoldeRix
                     else
                     {
                         g.DrawString("商户单号：", fontCN, Brushes.Black, 00, 540);
-                        g.DrawString(bak[1], fontEN, Brushes.Black, 00, 555);
+                        g.DrawString(orderInfo[1], fontEN, Brushes.Black, 00, 555);
                         g.DrawString("支付单号：", fontCN, Brushes.Black, 00, 570);
-                        g.DrawString(bak[9], fontEN, Brushes.Black, 00, 585);
-                        sd.AppendFormat("交易时间：{0}\n", bak[12]);
-                        sd.AppendFormat("交易方式：{0}\n", bak[11]);
-                        sd.AppendFormat("交易状态：{0}\n", bak[10]);
-                        sd.AppendFormat("交易银行：{0}\n", bak[6]);
+                        g.DrawString(orderInfo[9], fontEN, Brushes.Black, 00, 585);
+                        sd.AppendFormat("交易时间：{0}\n", orderInfo[12]);
+                        sd.AppendFormat("交易方式：{0}\n", orderInfo[11]);
+                        sd.AppendFormat("交易状态：{0}\n", orderInfo[10]);
+                        sd.AppendFormat("交易银行：{0}\n", orderInfo[6]);
                         sd.AppendFormat("批 次 号：{0}\n", printId.ToString().PadLeft(8, '0'));
-                        sd.AppendFormat("金    额：{0}\n", "RMB  " + bak[8]);
+                        sd.AppendFormat("金    额：{0}\n", "RMB  " + orderInfo[8]);
                         Barcode bt = new Barcode();
-                        g.DrawImage(bt.Encode(TYPE.CODE128, bak[1], 250, 35), 00, 690, 200, 35);
-                        g.DrawString(bak[1], fontEN, Brushes.Black, 10, 730);
+                        g.DrawImage(bt.Encode(TYPE.CODE128, orderInfo[1], 250, 35), 00, 690, 200, 35);
+                        g.DrawString(orderInfo[1], fontEN, Brushes.Black, 10, 730);
 
                         g.DrawString(sd.ToString(), fontCN, Brushes.Black, 00, 600);
 
@@ -441,7 +441,7 @@ namespace SoldeRix
                 }
             }catch (Exception ex)
             {
-                // Any drawing failure, such as a bak index out of range or an unencodable barcode
+                // Any drawing failure, such as a orderInfo index out of range or an unencodable barcode
                 // value, is only logged. The operator sees no message here, unlike for fetch
                 // failures.
                 Log.Error(ex,"打印失败");

@@ -200,26 +200,25 @@ namespace SoldeRix
             hotKey = HotKeySingleKey.GlobalAddAtom(key);
             // The key is the text after the last '+', so "Ctrl+F2" gives F2. Text that does not
             // parse falls back to Keys.A.
-            var key1 = TypeParse.ToEnum<Keys>(Setting.ShortKeyValue.Substring(Setting.ShortKeyValue.LastIndexOf("+") + 1),Keys.A);
-            HotKeySingleKey.KeyModifiers k1 = HotKeySingleKey.KeyModifiers.None;
+            var mainKey = TypeParse.ToEnum<Keys>(Setting.ShortKeyValue.Substring(Setting.ShortKeyValue.LastIndexOf("+") + 1),Keys.A);
+            HotKeySingleKey.KeyModifiers modifiers = HotKeySingleKey.KeyModifiers.None;
             // Every modifier named in the setting is combined, so "Ctrl+Alt+X" registers as
             // Ctrl+Alt+X.
             if (key.Contains("Ctrl"))
-                k1 |= HotKeySingleKey.KeyModifiers.Ctrl;
+                modifiers |= HotKeySingleKey.KeyModifiers.Ctrl;
             if (key.Contains("Alt"))
-                k1 |= HotKeySingleKey.KeyModifiers.Alt;
+                modifiers |= HotKeySingleKey.KeyModifiers.Alt;
             if (key.Contains("Shift"))
-                k1 |= HotKeySingleKey.KeyModifiers.Shift;
+                modifiers |= HotKeySingleKey.KeyModifiers.Shift;
 
-            HotKeySingleKey.RegisterHotKey(Handle, hotKey, k1, (int)key1);
+            HotKeySingleKey.RegisterHotKey(Handle, hotKey, modifiers, (int)mainKey);
 
 
         
         }
         void ProcessHotKey(System.Windows.Forms.Message m)
         {
-            IntPtr ip = m.WParam;
-            int id = ip.ToInt32();
+            int id = m.WParam.ToInt32();
             // WM_HOTKEY messages carrying any other id are ignored.
             if (id == hotKey)
             {
