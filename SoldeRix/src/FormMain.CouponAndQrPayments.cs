@@ -46,7 +46,7 @@ namespace SoldeRix
                 }
                 if (Config.Setting.MaxReceipt)
                 {
-                    if (payAmount > (decimal)Config.Setting.ReceiptMax)
+                    if (payAmount > Config.Setting.ReceiptMax)
                     {
                         txtCardPayAccount.Select();
                         throw new Exception("收款金额最大限制为" + Config.Setting.ReceiptMax);
@@ -125,36 +125,36 @@ namespace SoldeRix
                 
                 // Returns 0 when the scanned code matches no known wallet. The type map below
                 // relies on that.
-                int IsBarCode = WechatApi.GetBarCodeType(barCode);//1微信 2支付宝 3百度 4QQ钱包 5京东 
+                int barCodeType = WechatApi.GetBarCodeType(barCode);//1微信 2支付宝 3百度 4QQ钱包 5京东 
 
-                int i_card_type = 0;
-                switch (IsBarCode)
+                int payType = 0;
+                switch (barCodeType)
                 {
                     case (int)BarCodePayType.WX:
-                        i_card_type = 2;//微信
+                        payType = (int)ZhiFuType.Wechat;//微信
                         break;
                     case (int)BarCodePayType.ALI:
-                        i_card_type = 55;//支付宝
+                        payType = (int)ZhiFuType.AliPay;//支付宝
                         break;
                     case (int)BarCodePayType.BD:
-                        i_card_type = 35;//百度
+                        payType = (int)ZhiFuType.BaiDu;//百度
                         break;
                     case (int)BarCodePayType.QQ:
-                        i_card_type = 81;//QQ钱包
+                        payType = (int)ZhiFuType.QQ;//QQ钱包
                         break;
                     case (int)BarCodePayType.JD:
-                        i_card_type = 71;//京东钱包
+                        payType = (int)ZhiFuType.JD;//京东钱包
                         break;
                     // An empty scan also lands here. No wallet code means the payment is taken as
                     // cash, type 24.
                     default:
-                        i_card_type = 24;//现金方式
+                        payType = (int)ZhiFuType.Cash;//现金方式
                         break;
                 }
 
                 // A code was typed but no wallet recognises it. This is refused rather than
                 // quietly treated as cash.
-                if (barCode != "" && IsBarCode == 0)
+                if (barCode != "" && barCodeType == 0)
                 {
                     txtCardPayBarCode.Select();
                     hint.ShowTip(this, "请输入正确的收款码", "收款提示", 0, 2);
@@ -170,18 +170,18 @@ namespace SoldeRix
                 {
                     if (barCode.Length == 0)
                     {
-                        SendData(tmSocket, new object[] { deviceId, cashId, i_card_type, payAmount });
+                        SendData(tmSocket, new object[] { deviceId, cashId, payType, payAmount });
                     }
                     else
                     {
-                        SendData(tmSocket, new object[] { deviceId, cashId, i_card_type, payAmount, barCode });
+                        SendData(tmSocket, new object[] { deviceId, cashId, payType, payAmount, barCode });
                     }
                 }
                 else
                 {
                     // The net amount is payAmount - disFee. Example: 100.00 with a 15.00 reduction
                     // charges 85.00. barCode is sent even when it is empty, which means cash.
-                    SendData(tmSocket, new object[] { deviceId, cashId, 123, cardCode, i_card_type, disFee, payAmount - disFee, barCode });
+                    SendData(tmSocket, new object[] { deviceId, cashId, 123, cardCode, payType, disFee, payAmount - disFee, barCode });
                 }
                 string[] cardInfo = ReceiveData(tmSocket);
                 // On failure the scanned code is cleared so the next attempt needs a fresh scan.
@@ -209,7 +209,7 @@ namespace SoldeRix
                     {
                         btnCmbQrCodeDataRefresh_Click(null, null);//刷新二维码数据
 
-                        switch (IsBarCode)
+                        switch (barCodeType)
                         {
                             case (int)BarCodePayType.WX:
                                 cardType = (int)ZhiFuType.Wechat;//微信
@@ -259,7 +259,7 @@ namespace SoldeRix
                     {
                         btnCmbQrCodeDataRefresh_Click(null, null);//刷新二维码数据
 
-                        switch (IsBarCode)
+                        switch (barCodeType)
                         {
                             case (int)BarCodePayType.WX:
                                 btnWxDataRefresh_Click(null, null);//刷新微信数据
@@ -844,7 +844,7 @@ namespace SoldeRix
                 catch (Exception e1)
                 {
                     Log.Error(e1, TypeParse.To_String(e1, ""));
-                    hint.ShowTip(this, e1.Message.ToString(), "收款提示", 0, 2);
+                    hint.ShowTip(this, e1.Message, "收款提示", 0, 2);
                 }
             }
             else
@@ -896,7 +896,7 @@ namespace SoldeRix
                 catch (Exception e1)
                 {
                     Log.Error(e1, TypeParse.To_String(e1, ""));
-                    hint.ShowTip(this, e1.Message.ToString(), "收款提示", 0, 2);
+                    hint.ShowTip(this, e1.Message, "收款提示", 0, 2);
                 }
             }
             else
@@ -952,7 +952,7 @@ namespace SoldeRix
                 catch (Exception e1)
                 {
                     Log.Error(e1, TypeParse.To_String(e1, ""));
-                    hint.ShowTip(this, e1.Message.ToString(), "退款提示", 0, 2);
+                    hint.ShowTip(this, e1.Message, "退款提示", 0, 2);
                 }
             }
             else
@@ -1044,23 +1044,23 @@ namespace SoldeRix
 
                     Socket tmSocket = GetSocket();
                     SendData(tmSocket, new object[] { deviceId, cashId, 121, txtCardConsumeCode.Text });
-                    string[] monInfo = ReceiveData(tmSocket);
-                    if (monInfo[0] == "0")
+                    string[] couponInfo = ReceiveData(tmSocket);
+                    if (couponInfo[0] == "0")
                     {
-                        if (monInfo[1] == "CASH")
+                        if (couponInfo[1] == "CASH")
                         {
                             // A CASH coupon replaces the typed amount with its face value from [3]
                             // before command 122 consumes it. Other kinds keep whatever the
                             // cashier typed.
-                            txtCardConsumeAccount.Text = monInfo[3];
+                            txtCardConsumeAccount.Text = couponInfo[3];
                         }
 
                         Socket tmSocket1 = GetSocket();
                         // Command 122 consumes the coupon for the amount in the box. It is sent
                         // only after command 121 reports status "0".
                         SendData(tmSocket1, new object[] { deviceId, cashId, 122, txtCardConsumeCode.Text, txtCardConsumeAccount.Text.Trim() });
-                        string[] monInfo1 = ReceiveData(tmSocket1);
-                        if (monInfo1[0] == "0")
+                        string[] consumeResult = ReceiveData(tmSocket1);
+                        if (consumeResult[0] == "0")
                         {
                             btnCodeDataRefresh_Click(null, null);
                             // The shown amount is reparsed from the box. Text that does not parse
@@ -1073,12 +1073,12 @@ namespace SoldeRix
                         }
                         else
                         {
-                            hint.ShowTip(this, monInfo1[1], "核销提示", 0, 2);
+                            hint.ShowTip(this, consumeResult[1], "核销提示", 0, 2);
                         }
                     }
                     else
                     {
-                        hint.ShowTip(this, monInfo[1], "核销提示", 0, 2);
+                        hint.ShowTip(this, couponInfo[1], "核销提示", 0, 2);
                     }
                 }
                 else

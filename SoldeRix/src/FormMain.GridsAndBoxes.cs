@@ -37,7 +37,7 @@ namespace SoldeRix
                             // the second RefundShow argument on success; elements 3 and 7 are
                             // parsed as an int and a decimal. Any reply shorter than 8 elements
                             // throws.
-                            string[] resultStr = CardTypePay(21, 0, orderId, null);
+                            string[] resultStr = CardTypePay(ServiceType.kPosQrcodechargeback, 0, orderId, null);
                             if (resultStr[0] == "0")
                             {
                                 // This inner catch shows the exception text under the refund
@@ -170,7 +170,7 @@ namespace SoldeRix
                         {
                             // Same positional result contract as the WeChat refund: index 0 is the
                             // status, 1 the message, 3 and 7 the RefundShow arguments.
-                            string[] resultStr = CardTypePay(21, 0, orderId, null);
+                            string[] resultStr = CardTypePay(ServiceType.kPosQrcodechargeback, 0, orderId, null);
                             if (resultStr[0] == "0")
                             {
                                 try

@@ -45,13 +45,13 @@ namespace SoldeRix
                     // other value keeps the operator in this card box for the next card.
                     if (showType == 3)
                     {
-                        this.toolBar.SelectIndex = 0;
-                        ShowTab(0, 0, 0);
+                        this.toolBar.SelectIndex = (int)ZhiFuTypeNumber.CombinePay;
+                        ShowTab((int)ZhiFuTypeNumber.CombinePay, (int)CombinePayType.QRCode, 0);
                     }
                     else if(showType==2)
                     {
-                        this.toolBar.SelectIndex = 2;
-                        ShowTab(2, 1, 0);
+                        this.toolBar.SelectIndex = (int)ZhiFuTypeNumber.WeiChat;
+                        ShowTab((int)ZhiFuTypeNumber.WeiChat, (int)VIPType.VipRcg, 0);
                     }
                     else
                     {
@@ -65,7 +65,7 @@ namespace SoldeRix
                 else
                 {
                     // On failure the card number stays in the box so the operator can correct it.
-                    f.ShowTip(this, mRetStr[1].ToString(), "会员消费", 0, 2);
+                    f.ShowTip(this, mRetStr[1], "会员消费", 0, 2);
                 }
             }
         }
@@ -104,7 +104,7 @@ namespace SoldeRix
                 }
                 else
                 {
-                    f.ShowTip(this, mRetStr[1].ToString(), "会员消费", 0,2);
+                    f.ShowTip(this, mRetStr[1], "会员消费", 0,2);
                     txtPointCostNo.Select();
                 }
                 // This runs after success and after failure alike. With showType 4 the screen
@@ -112,7 +112,7 @@ namespace SoldeRix
                 // for the next card.
                 if (showType == 4)
                 {
-                    ShowTab(2, 3, 0);
+                    ShowTab((int)ZhiFuTypeNumber.WeiChat, (int)VIPType.PointRcg, 0);
                 }
                 else
                 {
@@ -236,7 +236,7 @@ namespace SoldeRix
                 }
                 else
                 {
-                    f1.ShowTip(this, mRetStr[1].ToString(), "会员充值", 0, 2);
+                    f1.ShowTip(this, mRetStr[1], "会员充值", 0, 2);
                     txtVipRcgtNo.Text = "";
                     txtVipRcgtNo.Select();
                 }
@@ -956,8 +956,7 @@ namespace SoldeRix
                 {
                     // The tooltip text comes from the row's col_PayType cell, whatever the hovered
                     // column. A null value gives an empty tooltip.
-                    string a = TypeParse.To_String(dgvCombineData.Rows[e.RowIndex].Cells["col_PayType"].Value, "");
-                    e.ToolTipText = a;
+                    e.ToolTipText = TypeParse.To_String(dgvCombineData.Rows[e.RowIndex].Cells["col_PayType"].Value, "");
                 }
             }
         }
@@ -975,8 +974,7 @@ namespace SoldeRix
                 // The same five-name rule applies, with the detail taken from alipay_payType.
                 if (strvalue == "微信支付" || strvalue == "支付宝支付" || strvalue == "百付宝支付" || strvalue == "QQ钱包支付" || strvalue == "京东钱包支付")
                 {
-                    string a = TypeParse.To_String(dgvAliPayData.Rows[e.RowIndex].Cells["alipay_payType"].Value, "");
-                    e.ToolTipText = a;
+                    e.ToolTipText = TypeParse.To_String(dgvAliPayData.Rows[e.RowIndex].Cells["alipay_payType"].Value, "");
                 }
             }
         }
@@ -994,8 +992,7 @@ namespace SoldeRix
                 // The same rule applies, with the detail from bfb_payType.
                 if (strvalue == "微信支付" || strvalue == "支付宝支付" || strvalue == "百付宝支付" || strvalue == "QQ钱包支付" || strvalue == "京东钱包支付")
                 {
-                    string a = TypeParse.To_String(dgvBfbData.Rows[e.RowIndex].Cells["bfb_payType"].Value, "");
-                    e.ToolTipText = a;
+                    e.ToolTipText = TypeParse.To_String(dgvBfbData.Rows[e.RowIndex].Cells["bfb_payType"].Value, "");
                 }
             }
         }
@@ -1013,8 +1010,7 @@ namespace SoldeRix
                 // The same rule applies, with the detail from jd_payType.
                 if (strvalue == "微信支付" || strvalue == "支付宝支付" || strvalue == "百付宝支付" || strvalue == "QQ钱包支付" || strvalue == "京东钱包支付")
                 {
-                    string a = TypeParse.To_String(dgvJdData.Rows[e.RowIndex].Cells["jd_payType"].Value, "");
-                    e.ToolTipText = a;
+                    e.ToolTipText = TypeParse.To_String(dgvJdData.Rows[e.RowIndex].Cells["jd_payType"].Value, "");
                 }
             }
         }
@@ -1032,8 +1028,7 @@ namespace SoldeRix
                 // The same rule applies, with the detail from qq_payType.
                 if (strvalue == "微信支付" || strvalue == "支付宝支付" || strvalue == "百付宝支付" || strvalue == "QQ钱包支付" || strvalue == "京东钱包支付")
                 {
-                    string a = TypeParse.To_String(dgvQQData.Rows[e.RowIndex].Cells["qq_payType"].Value, "");
-                    e.ToolTipText = a;
+                    e.ToolTipText = TypeParse.To_String(dgvQQData.Rows[e.RowIndex].Cells["qq_payType"].Value, "");
                 }
             }
         }
@@ -1051,8 +1046,7 @@ namespace SoldeRix
                 // The same rule applies, with the detail from wx_payType.
                 if (strvalue == "微信支付" || strvalue == "支付宝支付" || strvalue == "百付宝支付" || strvalue == "QQ钱包支付" || strvalue == "京东钱包支付")
                 {
-                    string a = TypeParse.To_String(dgvWxData.Rows[e.RowIndex].Cells["wx_payType"].Value, "");
-                    e.ToolTipText = a;
+                    e.ToolTipText = TypeParse.To_String(dgvWxData.Rows[e.RowIndex].Cells["wx_payType"].Value, "");
                 }
             }
         }

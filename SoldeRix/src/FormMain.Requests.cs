@@ -164,17 +164,15 @@ namespace SoldeRix
             {
                 //富友刷卡支付
                 SendData(socket, deviceId, cashId, payType, authCode);
-                string[] data = ReceiveData(socket, true);
-                return data;
+                return ReceiveData(socket, true);
             }
             else if (payType == 14)
             {
                 //微信卡券核销
                 SendData(socket, deviceId, cashId, refType, authCode, passWord, amount);
-                string[] data = ReceiveData(socket, true);
-                return data;
+                return ReceiveData(socket, true);
             }
-            else if (payType == 24 || payType == 25)
+            else if (payType == (int)ZhiFuType.Cash || payType == (int)ZhiFuType.Pos)
             {
                 SendData(socket, deviceId, cashId, payType, amount);
             }
@@ -190,13 +188,13 @@ namespace SoldeRix
                 //刷新扫码支付二维码
                 switch (payType)
                 {
-                    case 24:
+                    case (int)ZhiFuType.Cash:
                         btnCmbCashDataRefresh_Click(null, null);
                         break;
-                    case 25:
+                    case (int)ZhiFuType.Pos:
                         btnCmbPosDataRefresh_Click(null, null);
                         break;
-                    case 26:
+                    case (int)ZhiFuType.Refund:
                         btnCmbRefDataRefresh_Click(null, null);
                         break;
                     default:
@@ -237,26 +235,26 @@ namespace SoldeRix
             }
             string[] datas = ReceiveData(socket, true);
             //刷新vip优惠券二维码
-            if (payType == 133)
+            if (payType == ServiceType.kPosPaymemberpay)
             {
                 switch (intType)
                 {
-                    case 2:
+                    case (int)ZhiFuType.Wechat:
                         btnWxDataRefresh_Click(null, null);
                         break;
-                    case 55:
+                    case (int)ZhiFuType.AliPay:
                         btnAliPayDataRefresh_Click(null, null);
                         break;
-                    case 35:
+                    case (int)ZhiFuType.BaiDu:
                         btnBfbDataRefresh_Click(null, null);
                         break;
-                    case 81:
+                    case (int)ZhiFuType.QQ:
                         btnQQDataRefresh_Click(null, null);
                         break;
-                    case 71:
+                    case (int)ZhiFuType.JD:
                         btnJdDataRefresh_Click(null, null);
                         break;
-                    case 24:
+                    case (int)ZhiFuType.Cash:
                         btnCmbCashDataRefresh_Click(null, null);
                         break;
                     default:
@@ -324,8 +322,7 @@ namespace SoldeRix
         {
             Socket socket = GetSocket();
             SendData(socket, deviceId, cashId, 99, deviceId, pwd, nPwd);
-            string[] datas = ReceiveData(socket, true);
-            return datas;
+            return ReceiveData(socket, true);
         }
         /// <summary>
         /// 修改退款密码
@@ -337,8 +334,7 @@ namespace SoldeRix
         {
             Socket socket = GetSocket();
             SendData(socket, deviceId, cashId, 98, deviceId, pwd, nPwd);
-            string[] datas = ReceiveData(socket, true);
-            return datas;
+            return ReceiveData(socket, true);
         }
         /// <summary>
         /// 退款
@@ -682,41 +678,41 @@ namespace SoldeRix
         public void ShowTab(int payType, int index, int isRight = 0)
         {
             pageNumber = 1;
-            Dictionary<int, WPImage> temp = new Dictionary<int, WPImage>();
+            Dictionary<int, WPImage> tabImages = new Dictionary<int, WPImage>();
             TabControl tcControl = new TabControl();
             switch (payType)
             {
                 case 0:
-                    temp.Add(0, tabpCombineQrCode);
-                    temp.Add(1, tabpCombinecash);
-                    temp.Add(2, tabpCombinepos);
-                    temp.Add(3, tabpCombineref);
+                    tabImages.Add(0, tabpCombineQrCode);
+                    tabImages.Add(1, tabpCombinecash);
+                    tabImages.Add(2, tabpCombinepos);
+                    tabImages.Add(3, tabpCombineref);
                     tcControl = tab_Combine_Show;
                     break;
                 case 1:
-                    temp.Add(0, tabpWechatCardConsume);
-                    temp.Add(1, tabpWechatCardPay);
+                    tabImages.Add(0, tabpWechatCardConsume);
+                    tabImages.Add(1, tabpWechatCardPay);
                     tcControl = tab_CardConsume_Show;
                     break;
                 case 2:
-                    temp.Add(0, tabpVIPVipCost);
-                    temp.Add(1, tabpVIPVipRcg);
-                    temp.Add(2, tabpVIPPointCost);
-                    temp.Add(3, tabpVIPPointRcg);
+                    tabImages.Add(0, tabpVIPVipCost);
+                    tabImages.Add(1, tabpVIPVipRcg);
+                    tabImages.Add(2, tabpVIPPointCost);
+                    tabImages.Add(3, tabpVIPPointRcg);
                     tcControl = tab_vip_show;
                     break;
                 case 3:
-                    temp.Add(0, tabpWxQrCode);
-                    temp.Add(1, tabpAliPayQrCode);
-                    temp.Add(2, tabpBfbQrCode);
-                    temp.Add(3, tabpQQQrCode);
-                    temp.Add(4, tabpJdQrCode);
+                    tabImages.Add(0, tabpWxQrCode);
+                    tabImages.Add(1, tabpAliPayQrCode);
+                    tabImages.Add(2, tabpBfbQrCode);
+                    tabImages.Add(3, tabpQQQrCode);
+                    tabImages.Add(4, tabpJdQrCode);
                     tcControl = tab_qrcode_show;
                     break;
                 default:
                     break;
             }
-            foreach (var item in temp)
+            foreach (var item in tabImages)
             {
                 item.Value.Selected = false;
                 if (item.Key == index)

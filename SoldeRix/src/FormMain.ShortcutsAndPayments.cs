@@ -414,13 +414,12 @@ namespace SoldeRix
             }
             if (this.Width < 1000)
             {
-                int xx = this.Width;
                 panCtrl.Location = new Point(this.Width - 120, 0);
             }
             if (this.Height < 700)
             {
-                int yy = 700 - this.Height;
-                tab_CardConsume_Show.Height = tab_qrcode_show.Height = tab_vip_show.Height = 555 - yy;
+                int missingHeight = 700 - this.Height;
+                tab_CardConsume_Show.Height = tab_qrcode_show.Height = tab_vip_show.Height = 555 - missingHeight;
             }
         }
         #endregion
@@ -601,7 +600,7 @@ namespace SoldeRix
             catch (Exception E)
             {
                 AooFu.Tools.Log.Error(E, ALRITRA.ClassLibrary.TypeParse.To_String(E, ""));
-                hint.ShowTip(this, E.Message.ToString(), "收款提示", 0, 2);
+                hint.ShowTip(this, E.Message, "收款提示", 0, 2);
             }
         }
 
@@ -646,7 +645,7 @@ namespace SoldeRix
                             // Command 21 looks up the order before a refund. On success,
                             // result[3], result[1] and result[7] are passed to RefundShow;
                             // result[7] is parsed to two decimal places.
-                            string[] result = CardTypePay(21, 0, out_trade_no, null, 0);
+                            string[] result = CardTypePay(ServiceType.kPosQrcodechargeback, 0, out_trade_no, null, 0);
                             // Any reply other than "0" puts result[1] in front of the cashier as
                             // the error text.
                             if (result[0] == "0")
@@ -732,15 +731,15 @@ namespace SoldeRix
             // Finds which image tab is selected, in the order listed. If none is selected, the
             // index ends up equal to the array length.
             WPImage[] wpImageArr = new WPImage[] { tabpWechatCardConsume, tabpWechatCardPay };
-            int senImageIndex = 0;
+            int selectedImageIndex = 0;
             foreach (WPImage w in wpImageArr)
             {
                 if (w.Selected) { break; }
-                senImageIndex++;
+                selectedImageIndex++;
             }
             // Whatever the mismatch, this always shows tab 0 of page 1, not the tab that was
             // found.
-            if (tab_CardConsume_Show.SelectedIndex != senImageIndex)
+            if (tab_CardConsume_Show.SelectedIndex != selectedImageIndex)
             {
                 ShowTab(1, 0, 0);
             }
@@ -978,8 +977,8 @@ namespace SoldeRix
                                 // section.
                                 if (showType == 3)
                                 {
-                                    toolBar.SelectIndex = 0;
-                                    ShowTab(0, 0, 0);
+                                    toolBar.SelectIndex = (int)ZhiFuTypeNumber.CombinePay;
+                                    ShowTab((int)ZhiFuTypeNumber.CombinePay, (int)CombinePayType.QRCode, 0);
                                 }
                                 return;
                             }
@@ -1000,8 +999,8 @@ namespace SoldeRix
                         txtCardPayCardCode.Text = "";
                         if (showType == 3)
                         {
-                            toolBar.SelectIndex = 0;
-                            ShowTab(0, 0, 0);
+                            toolBar.SelectIndex = (int)ZhiFuTypeNumber.CombinePay;
+                            ShowTab((int)ZhiFuTypeNumber.CombinePay, (int)CombinePayType.QRCode, 0);
                         }
                     }
 

@@ -99,8 +99,7 @@ namespace SoldeRix
             Common.PutIcon(icon);
             Common.PutIcon(this);
             Common.PutLogo(picLogo);
-            Rectangle bounds = Screen.PrimaryScreen.Bounds;
-            int width = bounds.Width;
+            int width = Screen.PrimaryScreen.Bounds.Width;
             int height = Screen.PrimaryScreen.Bounds.Height;
             this.Top = 50;
             this.Left = 50;
@@ -182,7 +181,7 @@ namespace SoldeRix
                 Socket socketSend = GetSocket();
                 // Coupon queries (1003) send 123 plus intType as the request type and omit
                 // payType; every other query sends payType and intType separately.
-                if (payType == 1003)
+                if (payType == ServiceType.kPosGetqrcord)
                     SendData(socketSend, deviceId, cashId, (123 + intType), pageNumber, tranId);
                 else
                     SendData(socketSend, deviceId, cashId, payType, intType, pageNumber, tranId);
@@ -197,7 +196,7 @@ namespace SoldeRix
                     switch (payType)
                     {
                         #region 合并
-                        case 1000:
+                        case ServiceType.kPosGetpaylist:
                             if (intType == 12 || intType == 13)
                             {
                                 data.Columns.Add("orderId");
@@ -228,7 +227,7 @@ namespace SoldeRix
                             break;
                         #endregion
                         #region 卡券核销
-                        case 1003:
+                        case ServiceType.kPosGetqrcord:
                             // Coupon query 1 uses a five-column layout. Every other coupon query
                             // uses the seven-column layout and is stored as cardpay_data.
                             if (intType == 1)
@@ -252,7 +251,7 @@ namespace SoldeRix
                             break;
                         #endregion
                         #region VIP会员
-                        case 136:
+                        case ServiceType.kPosPaymemberrecord:
                             // Only VIP query 1 carries the extra type and bank columns. VIP
                             // queries 2 to 4 share the eight-column layout.
                             if (intType == 1)
@@ -285,7 +284,7 @@ namespace SoldeRix
 
                     // Fields inside a row are split on commas only, so a field value that itself
                     // contains a comma shifts every later field one column along.
-                    string[] dm = new string[] { "," };
+                    string[] fieldSeparator = new string[] { "," };
                     // The reply body is framed as "{[row][row]...[total,...]}"; the leading "{["
                     // is stripped here, and a trailing "]}" is stripped from each row below.
                     string returnStr = receive[1].Replace("{[", "");
@@ -308,8 +307,7 @@ namespace SoldeRix
                             // order chosen above. Rows.Add throws if a row has more fields than
                             // the table has columns, and that exception ends in the outer catch,
                             // so the table and page label for that query are not assigned.
-                            string[] dmRow = row.Split(dm, StringSplitOptions.None);
-                            data.Rows.Add(dmRow);
+                            data.Rows.Add(row.Split(fieldSeparator, StringSplitOptions.None));
                         }
                         string page = arrCell[arrCell.Length - 1];
                         // The token before the first comma of the last "][" segment is read as a
@@ -331,7 +329,7 @@ namespace SoldeRix
                         switch (payType)
                         {
                             #region 合并
-                            case 1000:
+                            case ServiceType.kPosGetpaylist:
                                 switch (intType)
                                 {
                                     case 0:
@@ -380,7 +378,7 @@ namespace SoldeRix
                                 break;
                             #endregion
                             #region 卡券核销
-                            case 1003:
+                            case ServiceType.kPosGetqrcord:
                                 if (intType == 1)
                                 {
                                     card_data = data;
@@ -396,7 +394,7 @@ namespace SoldeRix
                                 break;
                             #endregion
                             #region VIP会员
-                            case 136:
+                            case ServiceType.kPosPaymemberrecord:
                                 switch (intType)
                                 {
                                     case 1:
@@ -431,11 +429,10 @@ namespace SoldeRix
                     // A non-zero result code resets pageCount and sets the cached table for this
                     // query to null, which BindData treats as "clear the grid".
                     pageCount = 0;
-                    DataTable data = new DataTable();
                     switch (payType)
                     {
                         #region 合并
-                        case 1000:
+                        case ServiceType.kPosGetpaylist:
                             switch (intType)
                             {
                                 case 0:
@@ -481,7 +478,7 @@ namespace SoldeRix
                             break;
                         #endregion
                         #region 卡券核销
-                        case 1003:
+                        case ServiceType.kPosGetqrcord:
                             if (intType == 1)
                             {
                                 card_data = null;
@@ -496,7 +493,7 @@ namespace SoldeRix
                             break;
                         #endregion
                         #region VIP会员
-                        case 136:
+                        case ServiceType.kPosPaymemberrecord:
                             switch (intType)
                             {
                                 case 1:
@@ -543,7 +540,7 @@ namespace SoldeRix
                 // emptied and bound again rather than replaced, which keeps its columns. This
                 // assumes the grid already has a DataTable bound; if it does not, the cast or
                 // Rows.Clear throws and readWs is set to false.
-                if (payType == 1000)
+                if (payType == ServiceType.kPosGetpaylist)
                 {
                     switch (intType)
                     {
@@ -659,7 +656,7 @@ namespace SoldeRix
                             #endregion
                     }
                 }
-                else if (payType == 1003)//卡券核销
+                else if (payType == ServiceType.kPosGetqrcord)//卡券核销
                 {
                     switch (intType)
                     {
@@ -691,7 +688,7 @@ namespace SoldeRix
                             break;
                     }
                 }
-                else if (payType == 136)//VIP会员
+                else if (payType == ServiceType.kPosPaymemberrecord)//VIP会员
                 {
                     switch (intType)
                     {

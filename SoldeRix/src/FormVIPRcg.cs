@@ -86,14 +86,14 @@ namespace SoldeRix
                     int payType;
                     switch (WechatApi.GetBarCodeType(barCode))
                     {
-                        case (int)BarCodePayType.WX: payType = 2; break;
-                        case (int)BarCodePayType.ALI: payType = 55; break;
-                        case (int)BarCodePayType.BD: payType = 35; break;
-                        case (int)BarCodePayType.QQ: payType = 81; break;
-                        case (int)BarCodePayType.JD: payType = 71; break;
-                        default: payType = 24; break;
+                        case (int)BarCodePayType.WX: payType = (int)ZhiFuType.Wechat; break;
+                        case (int)BarCodePayType.ALI: payType = (int)ZhiFuType.AliPay; break;
+                        case (int)BarCodePayType.BD: payType = (int)ZhiFuType.BaiDu; break;
+                        case (int)BarCodePayType.QQ: payType = (int)ZhiFuType.QQ; break;
+                        case (int)BarCodePayType.JD: payType = (int)ZhiFuType.JD; break;
+                        default: payType = (int)ZhiFuType.Cash; break;
                     }
-                    if (barCode.Length > 0 && payType == 24)
+                    if (barCode.Length > 0 && payType == (int)ZhiFuType.Cash)
                     {
                         txtBarCode.Select();
                         hint.ShowTip(this, "请输入正确的收款码", caption, 0, 2);
