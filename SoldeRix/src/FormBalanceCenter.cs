@@ -115,7 +115,7 @@ namespace SoldeRix
                     string[] segments = result.Split(new string[] { "][" }, StringSplitOptions.None);
                     string strTable = segments[0];
                     // An empty first segment means the server answered with no rows. The grid is
-                    // then bound to the new empty dt, so no earlier rows remain on screen.
+                    // bound to the new dt either way, so no earlier rows remain on screen.
                     if (!string.IsNullOrEmpty(strTable))
                     {
                         foreach (var item in result.Split(new string[] { "][" }, StringSplitOptions.None))
@@ -129,14 +129,11 @@ namespace SoldeRix
                             // lands in the outer catch.
                             dt.Rows.Add(row.Split(','));
                         }
-                        dgvData.DataSource = dt;
-                        dgvData.ClearSelection();
                     }
                     else
-                    {
-                        dgvData.DataSource = dt;
                         Log.Info("传递成功，但没有值 strTable=" + strTable);
-                    }
+                    dgvData.DataSource = dt;
+                    dgvData.ClearSelection();
                 }
             }
             catch (Exception ex)
