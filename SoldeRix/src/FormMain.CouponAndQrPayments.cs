@@ -84,15 +84,15 @@ namespace SoldeRix
                     {
                         // For a DISCOUNT coupon, [2] is the rate the customer pays, and disFee is
                         // the amount taken off. Example: 100.00 at rate 0.85 gives 100 - 85 =
-                        // 15.00. The amount box is reparsed here, so a "￥" prefix makes this 0.
-                        disFee = TypeParse.ToDecimal(txtCardPayAccount.Text, 2, 0) - TypeParse.ToDecimal(txtCardPayAccount.Text, 2, 0) * TypeParse.ToDecimal(cardInfo1[2], 2, 0);
+                        // 15.00.
+                        disFee = payAmount - payAmount * TypeParse.ToDecimal(cardInfo1[2], 2, 0);
                     }
                     else if (cardInfo1[1] == "CASH")
                     {
                         // For a CASH coupon, [2] is the minimum spend and [3] is the fixed amount
                         // off. Example: minimum 50 and value 10 on a 60.00 bill gives disFee 10. A
                         // 40.00 bill is rejected.
-                        if (TypeParse.ToDecimal(txtCardPayAccount.Text, 2, 0) >= TypeParse.ToDecimal(cardInfo1[2], 2, 0))
+                        if (payAmount >= TypeParse.ToDecimal(cardInfo1[2], 2, 0))
                         {
                             disFee = TypeParse.ToDecimal(cardInfo1[3], 2, 0);
                         }
@@ -199,7 +199,7 @@ namespace SoldeRix
                     FormSuccess successDiag = new FormSuccess(this);
                     int cardType = 0;
                     // For cash, the first reply is shown directly. Wallet payments need a second
-                    // lookup first.
+                    // lookup first; the payment stands even when that lookup fails.
                     if (barCode.Length == 0)//现金支付
                     {
                         btnCmbCashDataRefresh_Click(null, null);//刷新现金数据
@@ -243,7 +243,7 @@ namespace SoldeRix
                         }
                         else
                         {
-                            throw new Exception("收款失败" + (TypeParse.To_String(cardInfo1[1], "").Length > 0 ? "，" + cardInfo1[1] : "！"));
+                            hint.ShowTip(this, "收款成功，查询详情失败" + (TypeParse.To_String(cardInfo1[1], "").Length > 0 ? "：" + cardInfo1[1] : "！"), "收款提示", 0, 1);
                         }
                     }
                 }

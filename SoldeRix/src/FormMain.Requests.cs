@@ -100,7 +100,7 @@ namespace SoldeRix
                     }
                     else
                     {
-                        throw new Exception("错误代码" + (info[1].Length > 0 ? "，" + info[1] : "！"));
+                        new FormHint().ShowTip(this, "收款成功，查询详情失败" + (info[1].Length > 0 ? "：" + info[1] : "！"), "收款提示", 0, 1);
                     }
                 }
                 //收款成功，清空数据
@@ -135,7 +135,7 @@ namespace SoldeRix
                     }
                     else
                     {
-                        throw new Exception("错误代码" + (info[1].Length > 0 ? "，" + info[1] : "！"));
+                        new FormHint().ShowTip(this, "收款成功，查询详情失败" + (info[1].Length > 0 ? "：" + info[1] : "！"), "收款提示", 0, 1);
                     }
                 }
                 return datas;

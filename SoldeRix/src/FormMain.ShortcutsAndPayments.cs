@@ -963,7 +963,7 @@ namespace SoldeRix
                             // ResultStr[3] is the amount taken off. With an amount of 50.00, a
                             // minimum of 30.00 and a value of 10.00, the result is 40.00. Below
                             // the minimum, the coupon is refused.
-                            if (TypeParse.ToDecimal(txtCardPayAccount.Text, 2, 0) >= TypeParse.ToDecimal(ResultStr[2], 2, 0))
+                            if (TypeParse.ToDecimal(txtCardPayAccount.Text.Replace("￥", ""), 2, 0) >= TypeParse.ToDecimal(ResultStr[2], 2, 0))
                             {
                                 disFee = TypeParse.ToDecimal(txtCardPayAccount.Text, 2, 0) - TypeParse.ToDecimal(ResultStr[3], 2, 0);
                             }

@@ -325,18 +325,38 @@ namespace SoldeRix.Tests
             });
         }
 
-        /// <summary>A 120.00 cash payment with coupon 100003 (20 off from 100) charges 100.00; the success box tells the order and both amounts.</summary>
-        [Fact]
-        public void CouponPaymentChargesTheRestAndShowsTheOrder()
+        /// <summary>A 120.00 cash payment with coupon 100003 (20 off from 100) charges 100.00; the success box tells the order and both amounts.
+        /// An amount pasted with its "￥" keeps its coupon: 15% off with 100002, and 100001's 10 off from 50 taken at 60.</summary>
+        [Theory]
+        [InlineData("120", "100003", "20.00", "100.00")]
+        [InlineData("￥100", "100002", "15.00", "85.00")]
+        [InlineData("￥60", "100001", "10.00", "50.00")]
+        public void CouponPaymentChargesTheRestAndShowsTheOrder(string amount, string coupon, string off, string charged)
         {
             WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
             {
-                Type(main, "txtCardPayAccount", "120");
-                Type(main, "txtCardPayCardCode", "100003");
+                Type(main, "txtCardPayAccount", amount);
+                Type(main, "txtCardPayCardCode", coupon);
+                MiddlewareJobsTests.Call(main, "txtWechatCardPayCardCode_KeyDown", null, new KeyEventArgs(Keys.Return));
                 MiddlewareJobsTests.Call(main, "btnWechatCardPay_Click", null, EventArgs.Empty);
                 DataRow row = Assert.Single(MiddlewareJobsTests.ListRows(main, "cash_data"));
-                Assert.Equal("100.00", row["Fee"]);
-                Assert.Equal("订单号：" + row["orderId"] + "\r\n优惠 20.00 元，实收 100.00 元\r\n收银员：收银员甲", Assert.Single(c.Hints));
+                Assert.Equal(charged, row["Fee"]);
+                Assert.Equal("订单号：" + row["orderId"] + "\r\n优惠 " + off + " 元，实收 " + charged + " 元\r\n收银员：收银员甲", Assert.Single(c.Hints));
+            });
+        }
+
+        /// <summary>A wallet scan in the coupon tab that is charged but whose detail lookup fails is told as taken, and the boxes are cleared.</summary>
+        [Fact]
+        public void CouponTabScanWhoseDetailLookupFailsIsToldAsTaken()
+        {
+            WithMain(c => c.Then<FormLogin>(LogIn), (main, c) =>
+            {
+                MiddlewareJobsTests.FailDetailLookups(main);
+                Type(main, "txtCardPayAccount", "12.50");
+                Type(main, "txtCardPayBarCode", "134567890123456789");
+                MiddlewareJobsTests.Call(main, "btnWechatCardPay_Click", null, EventArgs.Empty);
+                Assert.Equal("收款成功，查询详情失败：订单不存在", Assert.Single(c.Hints));
+                Assert.Equal("", Find(main, "txtCardPayAccount").Text);
             });
         }
 

@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -69,6 +71,33 @@ namespace SoldeRix.Tests
         /// <summary>The rows of one of FormMain's order lists (a DataTable field).</summary>
         internal static DataRow[] ListRows(FormMain main, string list) { return ((DataTable)Get(main, list)).Rows.Cast<DataRow>().ToArray(); }
 
+        /// <summary>Points main at a relay to its stand-in that answers every order detail lookup (26) with a failure.</summary>
+        internal static void FailDetailLookups(FormMain main)
+        {
+            var relay = new TcpListener(IPAddress.Loopback, 0);
+            relay.Start();
+            int server = (int)Get(main, "port");
+            new Thread(() =>
+            {
+                var buffer = new byte[65536];
+                while (true)
+                    using (var client = relay.AcceptTcpClient())
+                    {
+                        int n = client.GetStream().Read(buffer, 0, buffer.Length);
+                        if (System.Text.Encoding.UTF8.GetString(buffer, 0, n).Split('|')[3] == "26")
+                            n = System.Text.Encoding.GetEncoding("GB2312").GetBytes("{1|订单不存在}", 0, 9, buffer, 0);
+                        else
+                            using (var upstream = new TcpClient("127.0.0.1", server))
+                            {
+                                upstream.GetStream().Write(buffer, 0, n);
+                                n = upstream.GetStream().Read(buffer, 0, buffer.Length);
+                            }
+                        client.GetStream().Write(buffer, 0, n);
+                    }
+            }) { IsBackground = true }.Start();
+            typeof(FormMain).GetField("port", Members).SetValue(main, ((IPEndPoint)relay.LocalEndpoint).Port);
+        }
+
         static DataRow Combined(FormMain main, string orderId)
         {
             return ListRows(main, "combine_data").Single(r => (string)r["orderId"] == orderId);
@@ -99,6 +128,26 @@ namespace SoldeRix.Tests
                 Assert.Equal("微信支付", row["type"]);
                 Assert.Equal("支付成功", row["State"]);
                 Assert.Equal("12.50", row["Fee"]);
+            });
+        }
+
+        /// <summary>A scan that is charged but whose detail lookup fails is still a payment: no error, and the boxes are
+        /// cleared for the next customer, in the main window and in the plugin (whose receipt needs the lookup).</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void BarcodePaymentWhoseDetailLookupFailsIsStillTaken(bool plugin)
+        {
+            WithServer(main =>
+            {
+                LogIn(main);
+                Config.Setting.PrintReceipt = true;
+                FailDetailLookups(main);
+                ((Control)Get(main, "txtCombineFee")).Text = "12.50";
+                ((Control)Get(main, "txtCombineBarCode")).Text = "134567890123456789";
+                Call(main, "BarcodePay", 0, Get(main, "txtCombineFee"), Get(main, "txtCombineBarCode"), null, plugin);
+                Assert.Equal("", ((Control)Get(main, "txtCombineFee")).Text);
+                Assert.Equal("12.50", Assert.Single(ListRows(main, "combine_data"))["Fee"]);
             });
         }
 
