@@ -60,12 +60,12 @@ namespace SoldeRix.Tests
 
         internal static void LogIn(FormMain main) { Call(main, "Login", main, "10001", "123456", false, false); }
 
-        /// <summary>Scan-to-pay on the combined tab; returns the order id.</summary>
-        internal static string Pay(FormMain main, string amount)
+        /// <summary>Scan-to-pay on the combined tab, or through the plugin; returns the order id.</summary>
+        internal static string Pay(FormMain main, string amount, bool plugin = false)
         {
             ((Control)Get(main, "txtCombineFee")).Text = amount;
             ((Control)Get(main, "txtCombineBarCode")).Text = "134567890123456789";
-            return ((string[])Call(main, "BarcodePay", 0, Get(main, "txtCombineFee"), Get(main, "txtCombineBarCode"), null, false))[1];
+            return ((string[])Call(main, "BarcodePay", 0, Get(main, "txtCombineFee"), Get(main, "txtCombineBarCode"), null, plugin))[1];
         }
 
         /// <summary>The rows of one of FormMain's order lists (a DataTable field).</summary>
@@ -143,9 +143,7 @@ namespace SoldeRix.Tests
                 LogIn(main);
                 Config.Setting.PrintReceipt = true;
                 FailDetailLookups(main);
-                ((Control)Get(main, "txtCombineFee")).Text = "12.50";
-                ((Control)Get(main, "txtCombineBarCode")).Text = "134567890123456789";
-                Call(main, "BarcodePay", 0, Get(main, "txtCombineFee"), Get(main, "txtCombineBarCode"), null, plugin);
+                Pay(main, "12.50", plugin);
                 Assert.Equal("", ((Control)Get(main, "txtCombineFee")).Text);
                 Assert.Equal("12.50", Assert.Single(ListRows(main, "combine_data"))["Fee"]);
             });
